@@ -1,0 +1,124 @@
+namespace MobileCRMWebEdition.Common.Manager
+{
+    using System;
+    using System.IO;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Serializable wrapper object.
+    /// </summary>
+    /// <typeparam name="T">Type al object to serialize</typeparam>
+    [Serializable]
+    public class Serializer<T> {
+        #region Properties
+        /// <summary>
+        /// Excluded from XML so the file location is never written into the serialized data.
+        /// </summary>
+        [XmlIgnore]
+        public string FileName { get; private set; }
+
+        [XmlIgnore]
+        public string FilePath { get; private set; }
+        #endregion Properties
+
+        #region Methods
+        #region SaveToString
+        /// <summary>
+        /// Serializes item with the mapping for T; any error is swallowed and null returned.
+        /// </summary>
+        public static string SaveToString(object item) {
+            try {
+                XmlReflectionImporter importer = new XmlReflectionImporter();
+                // A new serializer is built on every call.
+                XmlSerializer xmlSerializer = new XmlSerializer(importer.ImportTypeMapping(typeof(T)));
+
+                using (StringWriter writer = new StringWriter()) {
+                    xmlSerializer.Serialize(writer, item);
+                    return writer.ToString();
+                }
+            } catch (Exception) {
+            }
+            return null;
+        }
+
+        public string SaveToString() {
+            return SaveToString(this);
+        }
+
+        #endregion
+
+        #region Save
+        /// <summary>
+        /// Overwrites the file if it exists; failures such as a bad path or access denied are
+        /// swallowed silently.
+        /// </summary>
+        public static void Save(string fileName, object item) {
+            try {
+                XmlReflectionImporter importer = new XmlReflectionImporter();
+                XmlSerializer xmlSerializer = new XmlSerializer(importer.ImportTypeMapping(typeof(T)));
+
+                using (TextWriter writer = new StreamWriter(fileName)) {
+                    xmlSerializer.Serialize(writer, item);
+                    writer.Flush();
+                }
+            } catch (Exception) {
+            }
+        }
+
+        public void Save(string fileName) {
+            Save(fileName, this);
+        }
+        #endregion Save
+
+        #region Load
+        /// <summary>
+        /// Returns default(T) for null or empty input and for any deserialization failure.
+        /// </summary>
+        public static T LoadFromString(string xmlString) {
+            try {
+                if (!string.IsNullOrEmpty(xmlString)) {
+                    XmlReflectionImporter importer = new XmlReflectionImporter();
+                    XmlSerializer xmlSerializer = new XmlSerializer(importer.ImportTypeMapping(typeof(T)));
+
+                    using (StringReader reader = new StringReader(xmlString)) {
+                        return (T)xmlSerializer.Deserialize(reader);
+                    }
+                }
+            } catch (Exception) {
+            }
+            return default(T);
+        }
+
+        /// <summary>
+        /// Returns default(T) when the file is missing or cannot be read.
+        /// </summary>
+        public static T Load(string fileName) {
+            try {
+                if (File.Exists(fileName)) {
+                    XmlReflectionImporter importer = new XmlReflectionImporter();
+                    XmlSerializer xmlSerializer = new XmlSerializer(importer.ImportTypeMapping(typeof(T)));
+
+                    using (StreamReader reader = new StreamReader(fileName)) {
+                        T result = (T)xmlSerializer.Deserialize(reader);
+                        reader.Close();
+
+                        // Only when T derives from this wrapper are the load path and the name
+                        // without its extension recorded, for example "C:\cfg\app.xml" gives
+                        // "app".
+                        Serializer<T> wrapper = result as Serializer<T>;
+                        if (wrapper != null) {
+                            wrapper.FilePath = fileName;
+                            wrapper.FileName = Path.GetFileNameWithoutExtension(fileName);
+                        }
+                        return result;
+                    }
+                }
+            } catch (Exception) {
+            }
+            return default(T);
+        }
+        #endregion Load
+
+        #endregion Methods
+    }
+}
