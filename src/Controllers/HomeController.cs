@@ -37,7 +37,7 @@ namespace MobileCRMWebEdition.Controllers
         filterOperands.Add(new FilterOperand() { FilterCriteria = string.Format("[FIRSTNAME0] LIKE '%{0}%'", EscapeFilterValue(model.SearchFieldFirstname)) });
       }
 
-      return RedirectToAction("Index", "List", new { combinedFilters = 4, tableName = "ADDRESSES", caption = Resources.AddressSearch, filterjson = Json.Encode(filterOperands) });
+      return RedirectToAction("Index", "List", new { combinedFilters = 4, tableName = "ADDRESSES", caption = Resources.AddressSearch, filterjson = System.Web.Helpers.Json.Encode(filterOperands) });
     }
 
     private static string EscapeFilterValue(string value)

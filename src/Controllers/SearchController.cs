@@ -207,7 +207,7 @@ namespace MobileCRMWebEdition.Controllers
             // The mode is set to 4, and the operands are JSON-encoded into the Filter parameter.
             // Any existing values are replaced.
             queryString.Set("mode", "4");
-            queryString.Set("Filter", Json.Encode(filterOperands));
+            queryString.Set("Filter", System.Web.Helpers.Json.Encode(filterOperands));
 
             // Without a request URL, this returns an empty string, which becomes the redirect
             // target.

@@ -27,7 +27,8 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<ConnectResult> ConnectAsync(string userName, string password, ClientInfo clientInfo) {
-            return base.Channel.ConnectAsync(userName, password, clientInfo);
+            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
+            return System.Threading.Tasks.Task.FromResult(base.Channel.Connect(userName, password, clientInfo));
         }
         
         public DataPage GetData(FilterCriteriaItemBase filterCriteriaItem, AuthenticationData authenticationData) {
@@ -43,7 +44,8 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<DataModificationResult> ModifyDataAsync(CobraItemBase dataItem, DataModificationType modificationType, AuthenticationData authenticationData) {
-            return base.Channel.ModifyDataAsync(dataItem, modificationType, authenticationData);
+            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
+            return System.Threading.Tasks.Task.FromResult(base.Channel.ModifyData(dataItem, modificationType, authenticationData));
         }
 
         public DataModificationResult ModifyData2(CobraItemBase dataItem, DataModificationType modificationType, DataModificationInfo modificationInfo, AuthenticationData authenticationData) {
@@ -51,7 +53,8 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<DataModificationResult> ModifyData2Async(CobraItemBase dataItem, DataModificationType modificationType, DataModificationInfo modificationInfo, AuthenticationData authenticationData) {
-            return base.Channel.ModifyData2Async(dataItem, modificationType, modificationInfo, authenticationData);
+            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
+            return System.Threading.Tasks.Task.FromResult(base.Channel.ModifyData2(dataItem, modificationType, modificationInfo, authenticationData));
         }
         
         public CobraItemBase CreateDataItem(DataItemType itemType, string tableName, CobraItemBase parent, string relationField, AuthenticationData authenticationData) {
@@ -59,7 +62,8 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<CobraItemBase> CreateDataItemAsync(DataItemType itemType, string tableName, CobraItemBase parent, string relationField, AuthenticationData authenticationData) {
-            return base.Channel.CreateDataItemAsync(itemType, tableName, parent, relationField, authenticationData);
+            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
+            return System.Threading.Tasks.Task.FromResult(base.Channel.CreateDataItem(itemType, tableName, parent, relationField, authenticationData));
         }
         
         public CobraItemBase CreateDataItem3(RecordCreationData creationData, AuthenticationData authenticationData) {
@@ -75,7 +79,8 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<bool> ConnectDataAsync(CobraItemBase child, CobraItemBase parent, string relationField, AuthenticationData authenticationData) {
-            return base.Channel.ConnectDataAsync(child, parent, relationField, authenticationData);
+            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
+            return System.Threading.Tasks.Task.FromResult(base.Channel.ConnectData(child, parent, relationField, authenticationData));
         }
         
         public bool ConnectDataMultiple(CobraItemBase[] childs, CobraItemBase parent, string relationField, AuthenticationData authenticationData) {
@@ -155,7 +160,8 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<bool> DisconnectDataAsync(CobraItemBase child, CobraItemBase parent, string relationField, AuthenticationData authenticationData) {
-            return base.Channel.DisconnectDataAsync(child, parent, relationField, authenticationData);
+            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
+            return System.Threading.Tasks.Task.FromResult(base.Channel.DisconnectData(child, parent, relationField, authenticationData));
         }
         
         public bool DisconnectDataMultiple(CobraItemBase[] childs, CobraItemBase parent, string relationField, AuthenticationData authenticationData) {
@@ -195,8 +201,10 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
             return base.Channel.UploadImage(request);
         }
         
-        public void UploadImage(System.IO.Stream ImageStream) {
+        public void UploadImage(AuthenticationData AuthenticationData, ImageInfo ImageInfo, System.IO.Stream ImageStream) {
             ImageUploadRequest inValue = new ImageUploadRequest();
+            inValue.AuthenticationData = AuthenticationData;
+            inValue.ImageInfo = ImageInfo;
             inValue.ImageStream = ImageStream;
             UploadImageResponse retVal = ((ICobraMobileCRMService)(this)).UploadImage(inValue);
         }
@@ -206,8 +214,10 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
             return base.Channel.UploadImageAsync(request);
         }
         
-        public System.Threading.Tasks.Task<UploadImageResponse> UploadImageAsync(System.IO.Stream ImageStream) {
+        public System.Threading.Tasks.Task<UploadImageResponse> UploadImageAsync(AuthenticationData AuthenticationData, ImageInfo ImageInfo, System.IO.Stream ImageStream) {
             ImageUploadRequest inValue = new ImageUploadRequest();
+            inValue.AuthenticationData = AuthenticationData;
+            inValue.ImageInfo = ImageInfo;
             inValue.ImageStream = ImageStream;
             return ((ICobraMobileCRMService)(this)).UploadImageAsync(inValue);
         }
@@ -225,7 +235,8 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<bool> AssignKeywordsAsync(CobraItemBase[] keywordsToAdd, CobraItemBase[] keywordsToRemove, CobraItemBase address, AuthenticationData authenticationData) {
-            return base.Channel.AssignKeywordsAsync(keywordsToAdd, keywordsToRemove, address, authenticationData);
+            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
+            return System.Threading.Tasks.Task.FromResult(base.Channel.AssignKeywords(keywordsToAdd, keywordsToRemove, address, authenticationData));
         }
         
         public bool LogDataTransfer(CobraItemBase dataItem, DataTransferInfo transferInfo, AuthenticationData authenticationData) {
@@ -233,7 +244,8 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<bool> LogDataTransferAsync(CobraItemBase dataItem, DataTransferInfo transferInfo, AuthenticationData authenticationData) {
-            return base.Channel.LogDataTransferAsync(dataItem, transferInfo, authenticationData);
+            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
+            return System.Threading.Tasks.Task.FromResult(base.Channel.LogDataTransfer(dataItem, transferInfo, authenticationData));
         }
         
         public PersonalDataRecordInfo GetPersonalDataRecordInfo(CobraItemBase dataItem, AuthenticationData authenticationData) {
@@ -257,7 +269,8 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<MailBlacklistInfo> ValidateMailAgainstBlacklistAsync(CobraItemBase dataItem, string mailAddress, AuthenticationData authenticationData) {
-            return base.Channel.ValidateMailAgainstBlacklistAsync(dataItem, mailAddress, authenticationData);
+            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
+            return System.Threading.Tasks.Task.FromResult(base.Channel.ValidateMailAgainstBlacklist(dataItem, mailAddress, authenticationData));
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

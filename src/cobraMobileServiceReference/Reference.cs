@@ -211,7 +211,7 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         {
             get
             {
-                if (FieldRight == CobraFieldPermission.NoRights && !IsTitle)
+                if (FieldRight == CobraFieldPermission.Hidden && !IsTitle)
                 {
                     return false;
                 }

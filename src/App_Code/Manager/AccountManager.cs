@@ -124,7 +124,7 @@ namespace MobileCRMWebEdition.App_Code.Manager
         {
             LoginReturn loginResult = LoginReturn.Success;
 
-            using (CobraMobileCRMServiceClient client = ServerEndpointManager.GetCobraClient(MobileCRMWebEdition.Models.ServerEndpointManager.GetServerEndpointFromName(model.ServerDisplayName), false))
+            using (CobraMobileCRMServiceClient client = ServerEndpointManager.GetCobraClient(ServerEndpointManager.GetServerEndpointFromName(model.ServerDisplayName), false))
             {
                 ClientInfo clientInfo = new ClientInfo()
                 {

@@ -554,9 +554,8 @@ namespace MobileCRMWebEdition.App_Code.Manager
             {
                 try
                 {                   
-                    // Only the stream is sent; imageInfo is not passed to the service. Errors are
-                    // swallowed, so the caller cannot tell whether the upload succeeded.
-                    client.UploadImage(stream);
+                    // Errors are swallowed, so the caller cannot tell whether the upload succeeded.
+                    client.UploadImage(AccountManager.AuthenticationData(), imageInfo, stream);
                      return;
                 }
                 catch (Exception ex)

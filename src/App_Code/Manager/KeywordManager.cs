@@ -4,7 +4,6 @@ using System.Linq;
 using System.Web;
 using MobileCRMWebEdition.cobraMobileServiceReference;
 using System.Collections;
-using MobileCRMWebEdition.App_GlobalResources;
 using System.Threading.Tasks;
 using MobileCRMWebEdition;
 

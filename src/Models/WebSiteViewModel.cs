@@ -1,0 +1,7 @@
+namespace MobileCRMWebEdition.Models
+{
+	public class WebSiteViewModel : HistoryViewModel
+	{
+		public string Url { get; set; }
+	}
+}

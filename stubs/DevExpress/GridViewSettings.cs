@@ -1,0 +1,194 @@
+// Stand-in for the DevExpress ASP.NET MVC extensions: the grid view settings a view fills in
+// (columns, styles, header visibility, row and cell templates) for rendering the grid.
+using System;
+using System.Collections.ObjectModel;
+using System.Web.UI.WebControls;
+
+namespace DevExpress.Web.Mvc
+{
+    /// <summary>How a grid column shows and edits its value.</summary>
+    public enum MVCxGridViewColumnType
+    {
+        Default,
+        TextBox,
+        CheckBox,
+        ComboBox,
+        DateEdit,
+        TimeEdit,
+        SpinEdit,
+        Memo,
+        ButtonEdit,
+        HyperLink,
+        Image,
+    }
+
+    /// <summary>Settings of a grid: its name, key field, columns, styles and templates.</summary>
+    public class GridViewSettings
+    {
+        private readonly MVCxGridViewColumnCollection columns = new MVCxGridViewColumnCollection();
+        private readonly GridViewOptions settings = new GridViewOptions();
+        private readonly GridViewStyles styles = new GridViewStyles();
+
+        public string Name { get; set; }
+
+        public string KeyFieldName { get; set; }
+
+        public MVCxGridViewColumnCollection Columns
+        {
+            get { return columns; }
+        }
+
+        /// <summary>Display options (column headers).</summary>
+        public GridViewOptions Settings
+        {
+            get { return settings; }
+        }
+
+        public GridViewStyles Styles
+        {
+            get { return styles; }
+        }
+
+        /// <summary>Template that writes a whole data row; null when rows show their columns.</summary>
+        public Action<GridViewDataRowTemplateContainer> DataRowTemplateContent { get; private set; }
+
+        public void SetDataRowTemplateContent(Action<GridViewDataRowTemplateContainer> contentMethod)
+        {
+            DataRowTemplateContent = contentMethod;
+        }
+    }
+
+    public class GridViewOptions
+    {
+        public GridViewOptions()
+        {
+            ShowColumnHeaders = true;
+        }
+
+        public bool ShowColumnHeaders { get; set; }
+    }
+
+    public class GridViewStyles
+    {
+        private readonly TableItemStyle header = new TableItemStyle();
+        private readonly TableItemStyle row = new TableItemStyle();
+
+        public TableItemStyle Header
+        {
+            get { return header; }
+        }
+
+        public TableItemStyle Row
+        {
+            get { return row; }
+        }
+    }
+
+    /// <summary>A grid column bound to a field.</summary>
+    public class MVCxGridViewColumn
+    {
+        private readonly EditPropertiesBase propertiesEdit = new EditPropertiesBase();
+        private readonly TableItemStyle cellStyle = new TableItemStyle();
+
+        public MVCxGridViewColumn()
+        {
+            Visible = true;
+            Width = Unit.Empty;
+        }
+
+        public MVCxGridViewColumn(string fieldName) : this()
+        {
+            FieldName = fieldName;
+        }
+
+        public string FieldName { get; set; }
+
+        /// <summary>Header text; the renderer falls back to FieldName when it is null.</summary>
+        public string Caption { get; set; }
+
+        public MVCxGridViewColumnType ColumnType { get; set; }
+
+        public Unit Width { get; set; }
+
+        public bool Visible { get; set; }
+
+        /// <summary>Display settings of the cell value (DisplayFormatString).</summary>
+        public EditPropertiesBase PropertiesEdit
+        {
+            get { return propertiesEdit; }
+        }
+
+        public TableItemStyle CellStyle
+        {
+            get { return cellStyle; }
+        }
+
+        /// <summary>Template that writes a cell of this column; the last one set wins.</summary>
+        public Action<GridViewDataItemTemplateContainer> DataItemTemplateContent { get; private set; }
+
+        public void SetDataItemTemplateContent(Action<GridViewDataItemTemplateContainer> contentMethod)
+        {
+            DataItemTemplateContent = contentMethod;
+        }
+    }
+
+    public class MVCxGridViewColumnCollection : Collection<MVCxGridViewColumn>
+    {
+        public MVCxGridViewColumn Add(string fieldName)
+        {
+            var column = new MVCxGridViewColumn(fieldName);
+            Add(column);
+            return column;
+        }
+
+        public MVCxGridViewColumn Add(string fieldName, string caption)
+        {
+            var column = Add(fieldName);
+            column.Caption = caption;
+            return column;
+        }
+    }
+
+    /// <summary>What a data row template gets: the row's data item.</summary>
+    public class GridViewDataRowTemplateContainer
+    {
+        public GridViewDataRowTemplateContainer(object dataItem, int visibleIndex, object keyValue)
+        {
+            DataItem = dataItem;
+            VisibleIndex = visibleIndex;
+            KeyValue = keyValue;
+        }
+
+        public object DataItem { get; private set; }
+
+        public int VisibleIndex { get; private set; }
+
+        public object KeyValue { get; private set; }
+    }
+
+    /// <summary>What a cell template gets: the row's data item and the cell's display text.</summary>
+    public class GridViewDataItemTemplateContainer
+    {
+        public GridViewDataItemTemplateContainer(object dataItem, int visibleIndex, object keyValue, MVCxGridViewColumn column, string text)
+        {
+            DataItem = dataItem;
+            VisibleIndex = visibleIndex;
+            KeyValue = keyValue;
+            Column = column;
+            Text = text;
+        }
+
+        public object DataItem { get; private set; }
+
+        public int VisibleIndex { get; private set; }
+
+        public object KeyValue { get; private set; }
+
+        public MVCxGridViewColumn Column { get; private set; }
+
+        /// <summary>
+        /// The cell's formatted value, already HTML-encoded: templates write it as it is.
+        /// </summary>
+        public string Text { get; private set; }
+    }
+}
