@@ -20,7 +20,7 @@ for i in $(seq 1 120); do
 done
 
 RUNNER="$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472)/xunit.console.exe"
-export TEST_SITE="http://127.0.0.1:$SITE_PORT" TEST_CRM_DIR="$ROOT/stubs/CrmServer/bin/Debug/net48"
+export TEST_SITE="http://127.0.0.1:$SITE_PORT" TEST_SITE_DIR="$SITE_DIR"
 mono "$RUNNER" "$ROOT/tests/MobileCRMWebEdition.Tests/bin/Debug/net48/MobileCRMWebEdition.Tests.dll" -noshadow -xml "$OUT/results.xml" "$@"
 python3 - "$OUT/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET

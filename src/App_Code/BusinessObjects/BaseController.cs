@@ -56,7 +56,7 @@ namespace MobileCRMWebEdition.App_Code.BusinessObjects
                 filterContext.Result = RedirectToAction("Login", "Account", new
                 {
                     returnUrl = filterContext.RequestContext.HttpContext.Request.RawUrl,
-                    message = fault.Detail.LicenceErrorMessage
+                    err = fault.Detail.LicenceErrorMessage
                 });
             }
         }

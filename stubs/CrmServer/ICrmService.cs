@@ -1,0 +1,14 @@
+// Stand-in for the CRM server: its side of the SOAP contract, with only the operations the site
+// calls, under the names and actions of the site's ICobraMobileCRMService.
+using System.ServiceModel;
+using MobileCRMWebEdition.cobraMobileServiceReference;
+
+namespace CrmServer
+{
+    [ServiceContract(Name = "ICobraMobileCRMService", Namespace = "http://tempuri.org/")]
+    public interface ICrmService
+    {
+        [OperationContract(Action = "http://tempuri.org/ICobraMobileCRMService/Connect", ReplyAction = "http://tempuri.org/ICobraMobileCRMService/ConnectResponse")]
+        ConnectResult Connect(string userName, string password, ClientInfo clientInfo);
+    }
+}
