@@ -15,11 +15,12 @@ dotnet build "$ROOT/tests/MobileCRMWebEdition.Tests/MobileCRMWebEdition.Tests.cs
 SERVERS=$!
 trap 'kill $SERVERS 2>/dev/null; wait $SERVERS 2>/dev/null' EXIT
 for i in $(seq 1 120); do
-    curl -s -o /dev/null "http://127.0.0.1:$SITE_PORT/Account/Login" && break
+    curl -s -o /dev/null "http://localhost:$CRM_PORT/cobraMobileCRMService/MobileCRMService/" &&
+        curl -s -o /dev/null "http://127.0.0.1:$SITE_PORT/Account/Login" && break
     sleep 1
 done
 
-RUNNER="$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472)/xunit.console.exe"
+RUNNER="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 export TEST_SITE="http://127.0.0.1:$SITE_PORT" TEST_SITE_DIR="$SITE_DIR"
 mono "$RUNNER" "$ROOT/tests/MobileCRMWebEdition.Tests/bin/Debug/net48/MobileCRMWebEdition.Tests.dll" -noshadow -xml "$OUT/results.xml" "$@"
 python3 - "$OUT/results.xml" <<'PY'
