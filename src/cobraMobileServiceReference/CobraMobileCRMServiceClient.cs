@@ -3,6 +3,7 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class CobraMobileCRMServiceClient : System.ServiceModel.ClientBase<ICobraMobileCRMService>, ICobraMobileCRMService {
+        // Mono's WCF client never completes a task-based call, so the XxxAsync methods the site calls answer through the synchronous channel.
         public CobraMobileCRMServiceClient() {
         }
         
@@ -27,7 +28,6 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<ConnectResult> ConnectAsync(string userName, string password, ClientInfo clientInfo) {
-            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
             return System.Threading.Tasks.Task.FromResult(base.Channel.Connect(userName, password, clientInfo));
         }
         
@@ -44,7 +44,6 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<DataModificationResult> ModifyDataAsync(CobraItemBase dataItem, DataModificationType modificationType, AuthenticationData authenticationData) {
-            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
             return System.Threading.Tasks.Task.FromResult(base.Channel.ModifyData(dataItem, modificationType, authenticationData));
         }
 
@@ -53,7 +52,6 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<DataModificationResult> ModifyData2Async(CobraItemBase dataItem, DataModificationType modificationType, DataModificationInfo modificationInfo, AuthenticationData authenticationData) {
-            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
             return System.Threading.Tasks.Task.FromResult(base.Channel.ModifyData2(dataItem, modificationType, modificationInfo, authenticationData));
         }
         
@@ -62,7 +60,6 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<CobraItemBase> CreateDataItemAsync(DataItemType itemType, string tableName, CobraItemBase parent, string relationField, AuthenticationData authenticationData) {
-            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
             return System.Threading.Tasks.Task.FromResult(base.Channel.CreateDataItem(itemType, tableName, parent, relationField, authenticationData));
         }
         
@@ -79,7 +76,6 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<bool> ConnectDataAsync(CobraItemBase child, CobraItemBase parent, string relationField, AuthenticationData authenticationData) {
-            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
             return System.Threading.Tasks.Task.FromResult(base.Channel.ConnectData(child, parent, relationField, authenticationData));
         }
         
@@ -160,7 +156,6 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<bool> DisconnectDataAsync(CobraItemBase child, CobraItemBase parent, string relationField, AuthenticationData authenticationData) {
-            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
             return System.Threading.Tasks.Task.FromResult(base.Channel.DisconnectData(child, parent, relationField, authenticationData));
         }
         
@@ -235,7 +230,6 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<bool> AssignKeywordsAsync(CobraItemBase[] keywordsToAdd, CobraItemBase[] keywordsToRemove, CobraItemBase address, AuthenticationData authenticationData) {
-            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
             return System.Threading.Tasks.Task.FromResult(base.Channel.AssignKeywords(keywordsToAdd, keywordsToRemove, address, authenticationData));
         }
         
@@ -244,7 +238,6 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<bool> LogDataTransferAsync(CobraItemBase dataItem, DataTransferInfo transferInfo, AuthenticationData authenticationData) {
-            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
             return System.Threading.Tasks.Task.FromResult(base.Channel.LogDataTransfer(dataItem, transferInfo, authenticationData));
         }
         
@@ -269,7 +262,6 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         }
         
         public System.Threading.Tasks.Task<MailBlacklistInfo> ValidateMailAgainstBlacklistAsync(CobraItemBase dataItem, string mailAddress, AuthenticationData authenticationData) {
-            // Mono's WCF client never completes a task-based call: answer through the synchronous channel.
             return System.Threading.Tasks.Task.FromResult(base.Channel.ValidateMailAgainstBlacklist(dataItem, mailAddress, authenticationData));
         }
         

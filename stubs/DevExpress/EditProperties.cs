@@ -62,7 +62,6 @@ namespace DevExpress.Web
     /// <summary>Names of client-side (JavaScript) handlers; null or empty means none.</summary>
     public class EditClientSideEvents
     {
-        public string Init { get; set; }
         public string ValueChanged { get; set; }
         public string ButtonClick { get; set; }
         public string DropDown { get; set; }
@@ -173,8 +172,6 @@ namespace DevExpress.Web
         }
 
         public string Text { get; set; }
-
-        public string ToolTip { get; set; }
 
         public bool Visible { get; set; }
     }
