@@ -2,6 +2,7 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
+using MobileCRMWebEdition.Common.Manager;
 using MobileCRMWebEdition.Controllers;
 
 namespace MobileCRMWebEdition
@@ -40,6 +41,8 @@ namespace MobileCRMWebEdition
             routeData.Values["action"] = "Index";
             routeData.Values["statusCode"] = httpException != null ? httpException.GetHttpCode() : 500;
             routeData.Values["exception"] = exception;
+            // Executed outside the MVC pipeline, so the request's culture is set here.
+            CultureManager.SetCultureToRequest(new HttpRequestWrapper(Request));
             ((IController)new ErrorController()).Execute(new RequestContext(new HttpContextWrapper(Context), routeData));
         }
     }
