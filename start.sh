@@ -1,8 +1,8 @@
 #!/bin/bash
 # Builds the site, deploys it to ./site and starts, all on 127.0.0.1: the stand-in CRM server
 # (stubs/CrmServer), fastcgi-mono-server4 and nginx in front of it. Ctrl-C (or SIGTERM) stops
-# everything it started. Ports: SITE_PORT (browser), FCGI_PORT, CRM_PORT (must match
-# src/Database.config); CRM_VERSION is the server version the stand-in reports.
+# everything it started. Ports: SITE_PORT (browser), FCGI_PORT, CRM_PORT (written into
+# the deployed Database.config); CRM_VERSION is the server version the stand-in reports.
 set -e
 ROOT="$(cd "$(dirname "$0")" && pwd)"
 SITE_PORT="${SITE_PORT:-18080}"
@@ -21,6 +21,9 @@ fi
 rm -rf "$SITE"
 mkdir -p "$SITE/bin" "$RUN"
 cp -r "$ROOT/src/Views" "$ROOT/src/Content" "$ROOT/src/Global.asax" "$ROOT/src/Web.config" "$ROOT/src/Database.config" "$SITE/"
+[ -d "$ROOT/src/Scripts" ] && cp -r "$ROOT/src/Scripts" "$SITE/"
+# The local entries of Database.config name the default port; point them at CRM_PORT.
+sed -i "s#<Port>18011</Port>#<Port>$CRM_PORT</Port>#" "$SITE/Database.config"
 cp -r "$ROOT/src/bin/Debug/net48/." "$SITE/bin/"
 cp /usr/lib/mono/4.5/Microsoft.Web.Infrastructure.dll "$SITE/bin/"
 

@@ -18,7 +18,7 @@ namespace CrmServer
         public MobileProfile Profile { get; set; }
     }
 
-    public class CrmData
+    public partial class CrmData
     {
         public List<CrmUser> Users { get; } = new List<CrmUser>();
         public string MapSearchTemplate { get; set; }

@@ -9,7 +9,7 @@ using MobileCRMWebEdition.cobraMobileServiceReference;
 namespace CrmServer
 {
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
-    public class CrmService : ICrmService
+    public partial class CrmService : ICrmService
     {
         private readonly CrmData data;
         private readonly string version;

@@ -6,7 +6,7 @@ using MobileCRMWebEdition.cobraMobileServiceReference;
 namespace CrmServer
 {
     [ServiceContract(Name = "ICobraMobileCRMService", Namespace = "http://tempuri.org/")]
-    public interface ICrmService
+    public partial interface ICrmService
     {
         [OperationContract(Action = "http://tempuri.org/ICobraMobileCRMService/Connect", ReplyAction = "http://tempuri.org/ICobraMobileCRMService/ConnectResponse")]
         ConnectResult Connect(string userName, string password, ClientInfo clientInfo);

@@ -52,7 +52,7 @@ namespace MobileCRMWebEdition.Tests
         [Fact]
         public void SignIn_ToUnreachableServer_ShowsServerNotAvailable()
         {
-            Site.WithDatabaseConfig(config => config.Replace("<Port>18011</Port>", "<Port>18999</Port>"), () =>
+            Site.WithDatabaseConfig(config => System.Text.RegularExpressions.Regex.Replace(config, "<Port>\\d+</Port>", "<Port>18999</Port>"), () =>
             {
                 using (var site = new Site())
                 {
