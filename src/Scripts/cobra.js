@@ -1,0 +1,100 @@
+// Client functions of the search and record pages: the editors' events (EditorValueChanged,
+// LoadDropdownValues), the lookup popup of FK fields, and the record form's Edit, Save and Discard.
+// An editor calls its handler with itself (s) and the event or button (e).
+
+function Ajax(url, body) {
+    return fetch(url, { method: body ? "POST" : "GET", body: body, credentials: "same-origin", headers: { "X-Requested-With": "XMLHttpRequest" } });
+}
+
+// Puts HTML in place and runs its scripts (innerHTML alone does not).
+function SetHtml(element, html) {
+    element.innerHTML = html;
+    Array.prototype.forEach.call(element.querySelectorAll("script"), function (old) {
+        var script = document.createElement("script");
+        script.text = old.text;
+        old.parentNode.replaceChild(script, old);
+    });
+}
+
+// Marks the field of the record form whose editor changed, so that Save sends it.
+function EditorValueChanged(s, e) {
+    var changed = s.form && s.form.elements[s.name.replace(/\.PropertyValue$/, ".IsChanged")];
+    if (changed && changed !== s) {
+        changed.value = "true";
+    }
+}
+
+// Fills a drop-down with the entries of its selection list, asked from the form's GetList.
+function LoadDropdownValues(s, e) {
+    var form = s.form, prefix = s.name.substring(0, s.name.lastIndexOf("."));
+    var body = new FormData(form);
+    body.append("propertyName", form.elements[prefix + "." + form.getAttribute("data-namefield")].value);
+    Ajax(form.getAttribute("data-getlist"), body).then(function (r) {
+        return r.json().then(function (data) { return { ok: r.ok, data: data }; });
+    }).then(function (answer) {
+        if (!answer.ok) {
+            alert(answer.data.error);
+            return;
+        }
+        var list = s.list || s, value = s.value, entries = answer.data;
+        if (entries.indexOf(value) < 0) {
+            entries.unshift(value);
+        }
+        list.innerHTML = "";
+        entries.forEach(function (text) {
+            var option = document.createElement("option");
+            option.value = option.text = text;
+            list.appendChild(option);
+        });
+        s.value = value;
+    });
+}
+
+// The FK field whose lookup popup is open: its text editor and the hidden field of its id.
+var lookupTarget = null;
+
+// Buttons of an FK field: 0 opens the lookup popup, 1 clears the field, 2 opens the linked record.
+function LookupButtonClick(s, e, popupUrl, recordUrl) {
+    var value = document.getElementById(s.id.replace(/_Text$/, ""));
+    if (e.buttonIndex == 1) {
+        s.value = value.value = "";
+        EditorValueChanged(value);
+    } else if (e.buttonIndex == 2) {
+        location.href = recordUrl;
+    } else {
+        lookupTarget = { text: s, value: value };
+        Ajax(popupUrl).then(function (r) { return r.text(); }).then(function (html) {
+            var popup = document.getElementById("lookupPopup");
+            if (!popup) {
+                popup = document.createElement("div");
+                popup.id = "lookupPopup";
+                document.body.appendChild(popup);
+            }
+            SetHtml(popup, html);
+        });
+    }
+}
+
+function CloseLookup() {
+    var popup = document.getElementById("lookupPopup");
+    if (popup) {
+        popup.innerHTML = "";
+    }
+}
+
+// RowClick of the popup grid: the row's key and caption fill the field.
+function SelectLookupRow(s, e) {
+    var row = s.element.querySelectorAll("tr[data-key]")[e.visibleIndex];
+    lookupTarget.value.value = row.getAttribute("data-key");
+    lookupTarget.text.value = row.textContent.trim();
+    EditorValueChanged(lookupTarget.value);
+    CloseLookup();
+}
+
+// Quick search in the popup: the grid again, from its first page, with the search text.
+function LookupSearch(input) {
+    var popup = input.closest(".popup");
+    Ajax(popup.getAttribute("data-grid") + "&searchString=" + encodeURIComponent(input.value)).then(function (r) { return r.text(); }).then(function (html) {
+        SetHtml(popup.querySelector(".popup-grid"), html);
+    });
+}
