@@ -98,3 +98,65 @@ function LookupSearch(input) {
         SetHtml(popup.querySelector(".popup-grid"), html);
     });
 }
+
+// A document field's button: the document's bytes under its name (both given Base64-encoded).
+function ActionDocumentField(descriptor, caption) {
+    location.href = "/Form/DownloadDocumentItem?docIdentifier=" + encodeURIComponent(descriptor) + "&fileName=" + encodeURIComponent(caption);
+}
+
+// The record form: Edit, Save and Discard post the form and put the answer in place of it.
+function FormPost(form, url, extra) {
+    var body = new FormData(form);
+    for (var key in extra || {}) {
+        body.append(key, extra[key]);
+    }
+    return Ajax(url, body).then(function (r) {
+        return r.text().then(function (text) { return { ok: r.ok, text: text, json: (r.headers.get("Content-Type") || "").indexOf("json") >= 0 }; });
+    });
+}
+
+function FormReplace(form, answer) {
+    if (!answer.ok) {
+        document.open();
+        document.write(answer.text);
+        document.close();
+        return;
+    }
+    SetHtml(form.parentNode, answer.text);
+}
+
+function FormEdit(form) {
+    FormPost(form, form.getAttribute("data-edit")).then(function (answer) { FormReplace(form, answer); });
+}
+
+// Save answers with the layout, or with an error code: 500 the e-mail address is blacklisted (save
+// anyway on confirmation), 501 the recipient is on the deletion plan, 550 saving failed.
+function FormSave(form, url, sourceText) {
+    FormPost(form, url || form.getAttribute("data-save"), { sourceText: sourceText || "" }).then(function (answer) {
+        if (!answer.json) {
+            FormReplace(form, answer);
+            return;
+        }
+        var result = JSON.parse(answer.text);
+        if (result.errorMsg == "500") {
+            if (confirm(form.getAttribute("data-blacklisted"))) {
+                FormSave(form, form.getAttribute("data-saveignoreblacklist"), result.sourceText);
+            }
+        } else if (result.errorMsg == "501") {
+            alert(form.getAttribute("data-deletionplan"));
+        } else {
+            alert(result.sourceText);
+        }
+    });
+}
+
+// Discarding a new record deletes it (empty answer): back to where it was created.
+function FormDiscard(form) {
+    FormPost(form, form.getAttribute("data-discard")).then(function (answer) {
+        if (answer.ok && answer.text.trim() == "") {
+            history.back();
+        } else {
+            FormReplace(form, answer);
+        }
+    });
+}

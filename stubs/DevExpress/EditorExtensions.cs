@@ -132,6 +132,21 @@ namespace DevExpress.Web.Mvc
 
         protected object Value { get; private set; }
 
+        /// <summary>The value as a date: a DateTime, or text that reads as one; else null.</summary>
+        protected DateTime? DateValue()
+        {
+            DateTime date;
+            if (Value is DateTime)
+            {
+                return (DateTime)Value;
+            }
+            if (Value is string && DateTime.TryParse((string)Value, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+            {
+                return date;
+            }
+            return null;
+        }
+
         public EditorExtension Bind(object value)
         {
             Value = value;
@@ -345,9 +360,9 @@ namespace DevExpress.Web.Mvc
         {
             bool withTime = Settings.Properties.TimeSectionProperties.Visible || Settings.Properties.EditFormat == EditFormat.DateTime;
             var tag = Input("input", withTime ? "datetime-local" : "date");
-            if (Value is DateTime)
+            if (DateValue() != null)
             {
-                tag.MergeAttribute("value", ((DateTime)Value).ToString(withTime ? "yyyy-MM-ddTHH:mm" : "yyyy-MM-dd", CultureInfo.InvariantCulture));
+                tag.MergeAttribute("value", DateValue().Value.ToString(withTime ? "yyyy-MM-ddTHH:mm" : "yyyy-MM-dd", CultureInfo.InvariantCulture));
                 tag.MergeAttribute("title", ValueText(), false);
             }
             Handler(tag, "onchange", Settings.Properties.ClientSideEvents.ValueChanged);
@@ -374,9 +389,9 @@ namespace DevExpress.Web.Mvc
             {
                 tag.MergeAttribute("step", "1");
             }
-            if (Value is DateTime)
+            if (DateValue() != null)
             {
-                tag.MergeAttribute("value", ((DateTime)Value).ToString(format.Contains("s") ? "HH:mm:ss" : "HH:mm", CultureInfo.InvariantCulture));
+                tag.MergeAttribute("value", DateValue().Value.ToString(format.Contains("s") ? "HH:mm:ss" : "HH:mm", CultureInfo.InvariantCulture));
             }
             Handler(tag, "onchange", Settings.Properties.ClientSideEvents.ValueChanged);
             return tag.ToString(TagRenderMode.SelfClosing) + TypeField(Settings.Name, "DateTime") + ModelErrors();

@@ -60,10 +60,11 @@ namespace DevExpress.Web.Mvc
                 return null;
             }
             var values = result.RawValue as string[];
-            var value = values != null ? values.FirstOrDefault() : result.RawValue as string;
-            if (string.IsNullOrEmpty(value))
+            var raw = values != null ? values.FirstOrDefault() : result.RawValue;
+            var value = raw as string;
+            if (value == null || value.Length == 0)
             {
-                return null;
+                return value == null ? raw : null;
             }
             var type = bindingContext.ValueProvider.GetValue(bindingContext.ModelName + "$Type");
             switch (type != null ? type.AttemptedValue : null)
