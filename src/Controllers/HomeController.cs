@@ -80,7 +80,7 @@ namespace MobileCRMWebEdition.Controllers
           MenuItem menuItem = new MenuItem
           {
             Text = entryPoint.Caption,
-            NavigateUrl = Url.Action("Index", "List", new { entryPointId = entryPoint.Id.ToString("D") }),
+            NavigateUrl = Url.Action("Index", "List", new { ep = entryPoint.Id.ToString("D") }),
             ItemImageUrl = "~/Content/images/table.png"
           };
 
@@ -118,7 +118,7 @@ namespace MobileCRMWebEdition.Controllers
           MenuItem menuItem = new MenuItem
           {
             Text = entryPoint.Caption,
-            NavigateUrl = Url.Action("Index", "Search", new { entryPointId = entryPoint.Id.ToString("D") }),
+            NavigateUrl = Url.Action("Index", "Search", new { ep = entryPoint.Id.ToString("D") }),
             ItemImageUrl = "~/Content/images/magnifying_glass.png"
           };
 
