@@ -22,8 +22,8 @@ namespace MobileCRMWebEdition {
                 cobraMobileServiceReference.ImageInfo imageinfo = model.PropertyValue as cobraMobileServiceReference.ImageInfo;
                 if (imageinfo != null) {
                     var imageSettings = settings as ImageZoomSettings;
-                    imageSettings.LargeImageUrl = "/Form/DownloadImageFull?tableName=" + imageinfo.TableName + "&recordId=" + imageinfo.RecordId;
-                    imageSettings.ImageUrl = "/Form/DownloadImagePreview?tableName=" + imageinfo.TableName + "&recordId=" + imageinfo.RecordId;
+                    imageSettings.LargeImageUrl = "/Form/DownloadImageFull?tableName=" + imageinfo.TableName + "&recordId=" + imageinfo.RecordId + "&ticks=" + DateTime.Now.Ticks;
+                    imageSettings.ImageUrl = "/Form/DownloadImagePreview?tableName=" + imageinfo.TableName + "&recordId=" + imageinfo.RecordId + "&ticks=" + DateTime.Now.Ticks;
                     imageSettings.LargeImageLoadMode = LargeImageLoadMode.EmbeddedData;
                     imageSettings.EnableZoomMode = false;
                     settings.Width = Unit.Pixel(128);

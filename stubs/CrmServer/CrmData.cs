@@ -33,6 +33,7 @@ namespace CrmServer
                 MapSearchTemplate = (string)root.Attribute("MapSearchTemplate"),
                 PersonalDataSettings = (PersonalDataSettings)Build(root.Element("PersonalDataSettings"))
             };
+            data.LoadFiles(root);
             foreach (var user in root.Elements("User"))
             {
                 var profile = (string)user.Attribute("Profile");

@@ -39,6 +39,11 @@ namespace MobileCRMWebEdition.Tests
             return client.SendAsync(request).Result;
         }
 
+        public HttpResponseMessage Send(HttpRequestMessage request)
+        {
+            return client.SendAsync(request).Result;
+        }
+
         public static string Text(HttpResponseMessage response)
         {
             return WebUtility.HtmlDecode(response.Content.ReadAsStringAsync().Result);
