@@ -34,6 +34,7 @@ namespace CrmServer
                 PersonalDataSettings = (PersonalDataSettings)Build(root.Element("PersonalDataSettings"))
             };
             data.LoadFiles(root);
+            data.LoadPersonalData(root);
             foreach (var user in root.Elements("User"))
             {
                 var profile = (string)user.Attribute("Profile");
