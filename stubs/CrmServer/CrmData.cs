@@ -33,6 +33,8 @@ namespace CrmServer
                 MapSearchTemplate = (string)root.Attribute("MapSearchTemplate"),
                 PersonalDataSettings = (PersonalDataSettings)Build(root.Element("PersonalDataSettings"))
             };
+            data.LoadFiles(root);
+            data.LoadPersonalData(root);
             data.LoadSelectionLists(root);
             foreach (var user in root.Elements("User"))
             {
