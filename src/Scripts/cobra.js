@@ -37,6 +37,9 @@ function LoadDropdownValues(s, e) {
             return;
         }
         var list = s.list || s, value = s.value, entries = answer.data;
+        if (s.options && s.options.length && s.options[0].value == "" && entries.indexOf("") < 0) {
+            entries.unshift("");
+        }
         if (entries.indexOf(value) < 0) {
             entries.unshift(value);
         }

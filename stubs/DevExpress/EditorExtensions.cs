@@ -156,12 +156,17 @@ namespace DevExpress.Web.Mvc
         /// <summary>The value as the editor shows it, through DisplayFormatString when there is one.</summary>
         protected string ValueText()
         {
-            if (Value == null)
+            return FormatValue(Value);
+        }
+
+        protected string FormatValue(object value)
+        {
+            if (value == null)
             {
                 return string.Empty;
             }
             string format = Settings.Properties.DisplayFormatString;
-            return string.IsNullOrEmpty(format) ? Convert.ToString(Value, CultureInfo.CurrentCulture) : string.Format(CultureInfo.CurrentCulture, "{0:" + format + "}", Value);
+            return string.IsNullOrEmpty(format) ? Convert.ToString(value, CultureInfo.CurrentCulture) : string.Format(CultureInfo.CurrentCulture, "{0:" + format + "}", value);
         }
 
         /// <summary>An input element with name, id, style, read-only and required state.</summary>
@@ -174,7 +179,11 @@ namespace DevExpress.Web.Mvc
             }
             tag.MergeAttribute("id", Settings.Name);
             tag.MergeAttribute("name", Settings.Name);
-            tag.MergeAttribute("style", StyleText());
+            string style = StyleText();
+            if (style.Length > 0)
+            {
+                tag.MergeAttribute("style", style);
+            }
             if (!string.IsNullOrEmpty(Settings.ControlStyle.CssClass))
             {
                 tag.AddCssClass(Settings.ControlStyle.CssClass);
@@ -412,11 +421,14 @@ namespace DevExpress.Web.Mvc
         protected override string Render()
         {
             var tag = Input("input", "number");
-            tag.MergeAttribute("step", Settings.Properties.NumberType == SpinEditNumberType.Integer ? "1" : "any");
+            bool integer = Settings.Properties.NumberType == SpinEditNumberType.Integer;
+            tag.MergeAttribute("step", integer ? "1" : "any");
             if (Value != null && !(Value is string && ((string)Value).Length == 0))
             {
-                tag.MergeAttribute("value", Convert.ToString(Value, CultureInfo.InvariantCulture));
-                tag.MergeAttribute("title", ValueText(), false);
+                // An integer editor holds its number as an integer.
+                var number = integer ? (object)Convert.ToInt64(Value, CultureInfo.InvariantCulture) : Value;
+                tag.MergeAttribute("value", Convert.ToString(number, CultureInfo.InvariantCulture));
+                tag.MergeAttribute("title", FormatValue(number), false);
             }
             Handler(tag, "onchange", Settings.Properties.ClientSideEvents.ValueChanged);
             return tag.ToString(TagRenderMode.SelfClosing) + TypeField(Settings.Name, "Decimal") + ModelErrors();
