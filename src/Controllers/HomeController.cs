@@ -37,7 +37,7 @@ namespace MobileCRMWebEdition.Controllers
         filterOperands.Add(new FilterOperand() { FilterCriteria = string.Format("[FIRSTNAME0] LIKE '%{0}%'", EscapeFilterValue(model.SearchFieldFirstname)) });
       }
 
-      return RedirectToAction("Index", "List", new { combinedFilters = 4, tableName = "ADDRESSES", caption = Resources.AddressSearch, filterjson = System.Web.Helpers.Json.Encode(filterOperands) });
+      return RedirectToAction("Index", "List", new { mode = 4, t = "ADDRESSES", caption = Resources.AddressSearch, Filter = System.Web.Helpers.Json.Encode(filterOperands) });
     }
 
     private static string EscapeFilterValue(string value)
@@ -80,7 +80,7 @@ namespace MobileCRMWebEdition.Controllers
           MenuItem menuItem = new MenuItem
           {
             Text = entryPoint.Caption,
-            NavigateUrl = Url.Action("Index", "List", new { entryPointId = entryPoint.Id.ToString("D") }),
+            NavigateUrl = Url.Action("Index", "List", new { ep = entryPoint.Id.ToString("D") }),
             ItemImageUrl = "~/Content/images/table.png"
           };
 
@@ -118,7 +118,7 @@ namespace MobileCRMWebEdition.Controllers
           MenuItem menuItem = new MenuItem
           {
             Text = entryPoint.Caption,
-            NavigateUrl = Url.Action("Index", "Search", new { entryPointId = entryPoint.Id.ToString("D") }),
+            NavigateUrl = Url.Action("Index", "Search", new { ep = entryPoint.Id.ToString("D") }),
             ItemImageUrl = "~/Content/images/magnifying_glass.png"
           };
 

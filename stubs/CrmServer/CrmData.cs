@@ -1,7 +1,8 @@
 // Stand-in for the CRM server: its data, read from CrmData.xml. Users and the server settings
 // are plain attributes; profiles and the rest are written as the site's data contract objects:
 // an element names the type, its attributes set members, and a child element named after a
-// member holds that member's object(s) or, as text, its value.
+// member holds that member's object(s) or, as text, its value. Tables (see CrmTable) hold the
+// records, each written as an AddressItem, ContactItem or DynamicTableItem with its Properties.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -23,6 +24,15 @@ namespace CrmServer
         public List<CrmUser> Users { get; } = new List<CrmUser>();
         public string MapSearchTemplate { get; set; }
         public PersonalDataSettings PersonalDataSettings { get; set; }
+        public List<CrmTable> Tables { get; } = new List<CrmTable>();
+        /// <summary>Blacklisted e-mail addresses and their notes.</summary>
+        public Dictionary<string, string> MailBlacklist { get; } = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>The table of that name, or null.</summary>
+        public CrmTable Table(string name)
+        {
+            return Tables.FirstOrDefault(t => string.Equals(t.Name, name, StringComparison.OrdinalIgnoreCase));
+        }
 
         public static CrmData Load(string path)
         {
@@ -33,6 +43,14 @@ namespace CrmServer
                 MapSearchTemplate = (string)root.Attribute("MapSearchTemplate"),
                 PersonalDataSettings = (PersonalDataSettings)Build(root.Element("PersonalDataSettings"))
             };
+            foreach (var mail in root.Elements("BlacklistedMail"))
+            {
+                data.MailBlacklist[(string)mail.Attribute("Address")] = (string)mail.Attribute("Notes");
+            }
+            foreach (var table in root.Elements("Table"))
+            {
+                data.Tables.Add(CrmTable.Load(table));
+            }
             foreach (var user in root.Elements("User"))
             {
                 var profile = (string)user.Attribute("Profile");

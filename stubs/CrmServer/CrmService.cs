@@ -44,5 +44,30 @@ namespace CrmServer
                 DatabaseInformation = new DatabaseInformation { PersonalDataSettings = data.PersonalDataSettings }
             };
         }
+
+        /// <summary>
+        /// Answers each filter type in its own part: records (FilterCriteriaItem) in
+        /// CrmService.Records.cs; each further type takes one line here.
+        /// </summary>
+        public DataPage GetData(FilterCriteriaItemBase filterCriteriaItem, AuthenticationData authenticationData)
+        {
+            var user = UserOf(authenticationData);
+            if (filterCriteriaItem is FilterCriteriaItem)
+            {
+                return GetRecords((FilterCriteriaItem)filterCriteriaItem, user);
+            }
+            throw new FaultException("Filter type not served: " + filterCriteriaItem.GetType().Name);
+        }
+
+        /// <summary>The signed-in user of a token that Connect gave out.</summary>
+        private CrmUser UserOf(AuthenticationData authenticationData)
+        {
+            CrmUser user;
+            if (authenticationData == null || authenticationData.Token == null || !sessions.TryGetValue(Convert.ToBase64String(authenticationData.Token), out user))
+            {
+                throw new FaultException("Not signed in");
+            }
+            return user;
+        }
     }
 }

@@ -10,5 +10,8 @@ namespace CrmServer
     {
         [OperationContract(Action = "http://tempuri.org/ICobraMobileCRMService/Connect", ReplyAction = "http://tempuri.org/ICobraMobileCRMService/ConnectResponse")]
         ConnectResult Connect(string userName, string password, ClientInfo clientInfo);
+
+        [OperationContract(Action = "http://tempuri.org/ICobraMobileCRMService/GetData", ReplyAction = "http://tempuri.org/ICobraMobileCRMService/GetDataResponse")]
+        DataPage GetData(FilterCriteriaItemBase filterCriteriaItem, AuthenticationData authenticationData);
     }
 }

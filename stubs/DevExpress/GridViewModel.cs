@@ -20,8 +20,8 @@ using System.Web;
 
 namespace DevExpress.Web.Mvc
 {
-    /// <summary>Reads grid state posted back by the grid callbacks.</summary>
-    public static class GridViewExtension
+    /// <summary>Reads grid state posted back by the grid callbacks (rendering: GridViewExtension.Render.cs).</summary>
+    public partial class GridViewExtension
     {
         /// <summary>
         /// The state posted under the grid's name in the current request's form or query string,

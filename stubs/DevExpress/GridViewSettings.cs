@@ -1,6 +1,8 @@
 // Stand-in for the DevExpress ASP.NET MVC extensions: the grid view settings a view fills in
-// (columns, styles, header visibility, row and cell templates) for rendering the grid.
+// (columns, styles, header visibility, row and cell templates, pager, callback routes and client
+// events) for rendering the grid.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Web.UI.WebControls;
 
@@ -22,14 +24,42 @@ namespace DevExpress.Web.Mvc
         Image,
     }
 
+    /// <summary>The grid operations whose callbacks can go to their own action.</summary>
+    public enum GridViewOperationType
+    {
+        Paging,
+    }
+
     /// <summary>Settings of a grid: its name, key field, columns, styles and templates.</summary>
     public class GridViewSettings
     {
         private readonly MVCxGridViewColumnCollection columns = new MVCxGridViewColumnCollection();
         private readonly GridViewOptions settings = new GridViewOptions();
         private readonly GridViewStyles styles = new GridViewStyles();
+        private readonly Dictionary<GridViewOperationType, object> customBindingRouteValues = new Dictionary<GridViewOperationType, object>();
+        private readonly GridViewPagerSettings settingsPager = new GridViewPagerSettings();
+        private readonly GridViewClientSideEvents clientSideEvents = new GridViewClientSideEvents();
 
         public string Name { get; set; }
+
+        /// <summary>Route values (Controller, Action, ...) of the action that renders the grid on callbacks.</summary>
+        public object CallbackRouteValues { get; set; }
+
+        /// <summary>Route values of the actions for single operations (paging); others use CallbackRouteValues.</summary>
+        public IDictionary<GridViewOperationType, object> CustomBindingRouteValuesCollection
+        {
+            get { return customBindingRouteValues; }
+        }
+
+        public GridViewPagerSettings SettingsPager
+        {
+            get { return settingsPager; }
+        }
+
+        public GridViewClientSideEvents ClientSideEvents
+        {
+            get { return clientSideEvents; }
+        }
 
         public string KeyFieldName { get; set; }
 
@@ -56,6 +86,44 @@ namespace DevExpress.Web.Mvc
         {
             DataRowTemplateContent = contentMethod;
         }
+    }
+
+    /// <summary>The pager: page links and, when PageSizeItemSettings is visible, a page size choice.</summary>
+    public class GridViewPagerSettings
+    {
+        private readonly PageSizeItemSettings pageSizeItemSettings = new PageSizeItemSettings();
+
+        public GridViewPagerSettings()
+        {
+            Visible = true;
+        }
+
+        public bool Visible { get; set; }
+
+        public PageSizeItemSettings PageSizeItemSettings
+        {
+            get { return pageSizeItemSettings; }
+        }
+    }
+
+    public class PageSizeItemSettings
+    {
+        public bool Visible { get; set; }
+
+        /// <summary>The page sizes offered.</summary>
+        public string[] Items { get; set; }
+    }
+
+    /// <summary>
+    /// Script functions "function (s, e) { ... }" the grid calls: RowClick with e.visibleIndex
+    /// (s.GetRowKey(index) gives the row's key), BeginCallback with e.customArgs, whose entries
+    /// the callback posts along.
+    /// </summary>
+    public class GridViewClientSideEvents
+    {
+        public string RowClick { get; set; }
+
+        public string BeginCallback { get; set; }
     }
 
     public class GridViewOptions
