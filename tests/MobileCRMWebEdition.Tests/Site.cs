@@ -80,6 +80,17 @@ namespace MobileCRMWebEdition.Tests
             }
         }
 
+        /// <summary>The keys of the grid rows in a page, in their order.</summary>
+        public static List<string> GridKeys(string html)
+        {
+            var keys = new List<string>();
+            foreach (Match match in Regex.Matches(html, "<tr[^>]* data-key=\"([^\"]*)\""))
+            {
+                keys.Add(match.Groups[1].Value);
+            }
+            return keys;
+        }
+
         public void Dispose()
         {
             client.Dispose();
