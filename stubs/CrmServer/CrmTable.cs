@@ -22,6 +22,8 @@ namespace CrmServer
         public string[] CaptionFields { get; set; }
         public string ParentTable { get; set; }
         public string ParentField { get; set; }
+        /// <summary>The contract type of the table's records (that of the first record in the file).</summary>
+        public Type ItemType { get; set; }
         public List<DynamicDataProperty> Fields { get; } = new List<DynamicDataProperty>();
         public List<CobraItemBase> Records { get; } = new List<CobraItemBase>();
 
@@ -48,6 +50,7 @@ namespace CrmServer
                 }
                 table.Records.Add(record);
             }
+            table.ItemType = table.Records.Count > 0 ? table.Records[0].GetType() : typeof(DynamicTableItem);
             return table;
         }
 
@@ -107,7 +110,7 @@ namespace CrmServer
         /// <summary>
         /// A value as its field's type: DateTime for dates and times, int for ids and keys, decimal
         /// for numbers, bool for yes/no fields, else text. Empty text is null; text is read in the
-        /// invariant culture first, then in German (the editors' culture).
+        /// invariant culture first (numbers without thousands separators), then in German.
         /// </summary>
         public object ConvertValue(string fieldName, object value)
         {
@@ -129,6 +132,11 @@ namespace CrmServer
             if (type == typeof(bool))
             {
                 return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase) || text.Equals("on", StringComparison.OrdinalIgnoreCase);
+            }
+            decimal number;
+            if (type == typeof(decimal) && !decimal.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+            {
+                return decimal.Parse(text, NumberStyles.Number, CultureInfo.GetCultureInfo("de-DE"));
             }
             try
             {

@@ -13,5 +13,14 @@ namespace CrmServer
 
         [OperationContract(Action = "http://tempuri.org/ICobraMobileCRMService/GetData", ReplyAction = "http://tempuri.org/ICobraMobileCRMService/GetDataResponse")]
         DataPage GetData(FilterCriteriaItemBase filterCriteriaItem, AuthenticationData authenticationData);
+
+        [OperationContract(Action = "http://tempuri.org/ICobraMobileCRMService/ModifyData", ReplyAction = "http://tempuri.org/ICobraMobileCRMService/ModifyDataResponse")]
+        DataModificationResult ModifyData(CobraItemBase dataItem, DataModificationType modificationType, AuthenticationData authenticationData);
+
+        [OperationContract(Action = "http://tempuri.org/ICobraMobileCRMService/ModifyData2", ReplyAction = "http://tempuri.org/ICobraMobileCRMService/ModifyData2Response")]
+        DataModificationResult ModifyData2(CobraItemBase dataItem, DataModificationType modificationType, DataModificationInfo modificationInfo, AuthenticationData authenticationData);
+
+        [OperationContract(Action = "http://tempuri.org/ICobraMobileCRMService/CreateDataItem", ReplyAction = "http://tempuri.org/ICobraMobileCRMService/CreateDataItemResponse")]
+        CobraItemBase CreateDataItem(DataItemType itemType, string tableName, CobraItemBase parent, string relationField, AuthenticationData authenticationData);
     }
 }
