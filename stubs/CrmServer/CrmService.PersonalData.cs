@@ -38,7 +38,7 @@ namespace CrmServer
         public MailBlacklistInfo ValidateMailAgainstBlacklist(CobraItemBase dataItem, string mailAddress, AuthenticationData authenticationData)
         {
             string notes;
-            var listed = data.Blacklist.TryGetValue((mailAddress ?? "").Trim(), out notes);
+            var listed = data.MailBlacklist.TryGetValue((mailAddress ?? "").Trim(), out notes);
             return new MailBlacklistInfo { IsBlackListed = listed, Notes = notes };
         }
 
