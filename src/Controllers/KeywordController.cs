@@ -90,8 +90,7 @@ namespace MobileCRMWebEdition.Controllers
 
       if (model.ShowTree)
       {
-        // No model is passed here, so the tree partial renders without the updated selection.
-        return PartialView("_KeywordTreeListPartial");
+        return PartialView("_KeywordTreeListPartial", model);
       }
       return PartialView("_KeywordGridViewPartial", model);
     }
@@ -118,7 +117,8 @@ namespace MobileCRMWebEdition.Controllers
       foreach (var set in listToUpdate.Where(x => x.KeywordItemViewType == KeywordItemViewType.Set))
       {
         // A set counts as selected only when every child is ticked. A set with no children becomes
-        // selected because All is true on empty.
+        // selected because All is true on empty. The children are the set's rows of the list.
+        set.ChildKeywords = listToUpdate.Where(x => x.ParentViewId == set.ViewId).ToArray();
         set.IsSelected = set.ChildKeywords.All(x => x.IsSelected) ? true : false;
       }
       return listToUpdate;
@@ -387,14 +387,14 @@ namespace MobileCRMWebEdition.Controllers
       // array, for example [4,7].
       return RedirectToAction("Index", "List", new
       {
-        history = submitCommand == "AND"
+        mode = submitCommand == "AND"
           ? (SearchDirect
             ? (int)ModesEnum.KeywordAND
             : (int)ModesEnum.KeywordANDWithHistory)
           : (SearchDirect
             ? (int)ModesEnum.KeywordOR
             : (int)ModesEnum.KeywordORWithHistory),
-        search = System.Web.Helpers.Json.Encode(ids),
+        keywords = System.Web.Helpers.Json.Encode(ids),
         previousStack = HistoryViewModel.GetQueryString(Resources
           .HistoryItem_KeywordSearch)
       });

@@ -385,6 +385,9 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Indirect = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Direct = 1,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

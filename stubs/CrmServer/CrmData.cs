@@ -43,6 +43,7 @@ namespace CrmServer
                     Profile = profile == null ? null : profiles[profile]
                 });
             }
+            LoadKeywords(data, root.Element("KeywordData"));
             return data;
         }
 
