@@ -30,8 +30,10 @@ namespace CrmServer
         /// <summary>Keyword id to the keyword, over all containers.</summary>
         public Dictionary<int, KeywordItem> Keywords { get; } = new Dictionary<int, KeywordItem>();
 
-        private static void LoadKeywords(CrmData data, XElement section)
+        private void LoadKeywords(XElement root)
         {
+            var data = this;
+            var section = root.Element("KeywordData");
             data.KeywordContainers.AddRange(section.Elements("KeywordContainer").Select(e => (KeywordContainer)Build(e)));
             foreach (var container in data.KeywordContainers)
             {

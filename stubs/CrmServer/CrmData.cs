@@ -33,6 +33,9 @@ namespace CrmServer
                 MapSearchTemplate = (string)root.Attribute("MapSearchTemplate"),
                 PersonalDataSettings = (PersonalDataSettings)Build(root.Element("PersonalDataSettings"))
             };
+            data.LoadFiles(root);
+            data.LoadPersonalData(root);
+            data.LoadKeywords(root);
             foreach (var user in root.Elements("User"))
             {
                 var profile = (string)user.Attribute("Profile");
@@ -43,7 +46,6 @@ namespace CrmServer
                     Profile = profile == null ? null : profiles[profile]
                 });
             }
-            LoadKeywords(data, root.Element("KeywordData"));
             return data;
         }
 
