@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Http;
@@ -88,6 +89,44 @@ namespace MobileCRMWebEdition.Tests
         public void Dispose()
         {
             client.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Another stand-in CRM server, started with the given version on a free port of 127.0.0.1;
+    /// disposing stops it.
+    /// </summary>
+    public class CrmServerProcess : IDisposable
+    {
+        private readonly Process process;
+
+        public CrmServerProcess(string version)
+        {
+            var listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var exe = Path.GetFullPath(Path.Combine(Site.SiteDir, "../../stubs/CrmServer/bin/Debug/net48/CrmServer.exe"));
+            process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Port + " " + version) { UseShellExecute = false, RedirectStandardOutput = true });
+            // The server writes its first line once it listens.
+            process.StandardOutput.ReadLine();
+        }
+
+        public int Port { get; private set; }
+
+        /// <summary>
+        /// Runs an action while the site's servers point at this one.
+        /// </summary>
+        public void Use(Action action)
+        {
+            Site.WithDatabaseConfig(config => Regex.Replace(config, "<Port>\\d+</Port>", "<Port>" + Port + "</Port>"), action);
+        }
+
+        public void Dispose()
+        {
+            process.Kill();
+            process.WaitForExit();
+            process.Dispose();
         }
     }
 }

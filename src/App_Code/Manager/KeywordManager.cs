@@ -59,8 +59,9 @@ namespace MobileCRMWebEdition.App_Code.Manager
                 else
                 {
                     // AssignKeywords takes the keywords to add first and the keywords to remove
-                    // second. Here the removal array is empty.
-                    await client.AssignKeywordsAsync(keywordsToAdd.Select(k => new KeywordItem { TableName = "KEYWORDS", ID = k }).ToArray(), new CobraItemBase[0], new DynamicDataItem { TableName = "ADDRESSES", ID = addressId },
+                    // second. Here the removal array is empty. The arrays are CobraItemBase[]:
+                    // Mono's serializer cannot write a KeywordItem[] in their place.
+                    await client.AssignKeywordsAsync(keywordsToAdd.Select<int, CobraItemBase>(k => new KeywordItem { TableName = "KEYWORDS", ID = k }).ToArray(), new CobraItemBase[0], new DynamicDataItem { TableName = "ADDRESSES", ID = addressId },
                         AccountManager.AuthenticationData());
                 }
             }
@@ -87,7 +88,7 @@ namespace MobileCRMWebEdition.App_Code.Manager
                 {
                     // This is the same batch call with the add array empty and the removals in the
                     // second argument.
-                    await client.AssignKeywordsAsync(new CobraItemBase[0], keywordsToRemove.Select(k => new KeywordItem { TableName = "KEYWORDS", ID = k }).ToArray(), new DynamicDataItem { TableName = "ADDRESSES", ID = addressId }, AccountManager.AuthenticationData());
+                    await client.AssignKeywordsAsync(new CobraItemBase[0], keywordsToRemove.Select<int, CobraItemBase>(k => new KeywordItem { TableName = "KEYWORDS", ID = k }).ToArray(), new DynamicDataItem { TableName = "ADDRESSES", ID = addressId }, AccountManager.AuthenticationData());
                 }
             }
         }

@@ -1,0 +1,90 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace MobileCRMWebEdition.Tests
+{
+    /// <summary>
+    /// J15 keywords of an address and J16 keyword search, over HTTP against the stand-in CRM server.
+    /// </summary>
+    public class KeywordJobTests
+    {
+        [Theory]
+        [InlineData("20.1.1100.0", "Branche")]
+        // Before 18 build 1005: one call per keyword, and the keywords grouped by first letter.
+        [InlineData("18.0.1004.0", "E")]
+        public void Save_TickingAndUntickingChangesTheAssignment(string version, string group)
+        {
+            using (var server = new CrmServerProcess(version))
+            {
+                server.Use(() =>
+                {
+                    using (var site = new Site())
+                    {
+                        site.SignIn("anna", "anna123");
+                        var control = site.Post("/Keyword/GetKeywordControl", new Dictionary<string, string> { { "AddressId", "5" }, { "KeywordAction", "GetAddressKeywordsTable" }, { "prop", "ShowTree" }, { "val", "true" } });
+                        Assert.Equal("True", site.Cookie("cobra_kwShowTree"));
+                        Assert.Contains("<div id=\"kwContent\">", Site.Text(control));
+
+                        site.Post("/Keyword/Save", new Dictionary<string, string> { { "AddressId", "5" }, { "SelectedKeywords", "12,23" } });
+                        var keywords = Site.Text(site.Get("/Keyword/ManageKeyword/5"));
+                        Assert.Contains("<span>" + group + "</span>", keywords);
+                        Assert.Contains("<span>Einzelhandel</span>", keywords);
+                        Assert.Contains("<span>Seminar</span>", keywords);
+
+                        site.Post("/Keyword/Save", new Dictionary<string, string> { { "AddressId", "5" }, { "SelectedKeywords", "23" } });
+                        keywords = Site.Text(site.Get("/Keyword/ManageKeyword/5"));
+                        Assert.DoesNotContain("Einzelhandel", keywords);
+                        Assert.Contains("<span>Seminar</span>", keywords);
+                    }
+                });
+            }
+        }
+
+        [Fact]
+        public void SwitchKeywordSetView_CarriesTheTicksAndTicksASetWhoseKeywordsAreAllTicked()
+        {
+            using (var site = new Site())
+            {
+                site.SignIn("anna", "anna123");
+                var popup = Site.Text(site.Post("/Keyword/AssignKeywordPopup", new Dictionary<string, string> { { "AddressId", "5" }, { "ShowTree", "True" } }));
+                var form = Regex.Matches(popup, "name=\"([^\"]+)\" type=\"hidden\" value=\"([^\"]*)\"").Cast<Match>().GroupBy(m => m.Groups[1].Value).ToDictionary(g => g.Key, g => g.First().Groups[2].Value);
+                foreach (Match box in Regex.Matches(popup, "name=\"(Items\\[\\d+\\].IsSelected)\" value=\"true\" data-id=\"(22|23)\""))
+                {
+                    form[box.Groups[1].Value] = "true";
+                }
+                form["showKeywordSets"] = "true";
+
+                var sets = Site.Text(site.Post("/Keyword/SwitchKeywordSetView", form));
+
+                Assert.Matches("data-id=\"2\" data-type=\"Set\" checked[^>]*>\\s*<span>Veranstaltungen</span>", sets);
+                Assert.Matches("data-id=\"1\" data-type=\"Set\" onchange[^>]*>\\s*<span>Handel komplett</span>", sets);
+                Assert.Matches("data-id=\"22\" data-type=\"Keyword\" checked", sets);
+            }
+        }
+
+        [Theory]
+        [InlineData("AND", "6", new[] { 3 })]
+        [InlineData("OR", "5", new[] { 1, 2, 3 })]
+        public void Search_ListsTheAddressesThatCarryTheChosenKeywords(string command, string mode, int[] addresses)
+        {
+            using (var site = new Site())
+            {
+                site.SignIn("anna", "anna123");
+
+                var answer = site.Post("/Keyword/Search", new Dictionary<string, string> { { "SelectedKeywords", "21,22" }, { "submitCommand", command }, { "SearchDirect", "true" } });
+
+                Assert.Equal(HttpStatusCode.Found, answer.StatusCode);
+                var location = WebUtility.UrlDecode(answer.Headers.Location.OriginalString);
+                Assert.StartsWith("/List?mode=" + mode + "&keywords=[21,22]&previousStack=", location);
+                var list = Site.Text(site.Get(answer.Headers.Location.OriginalString));
+                foreach (var id in new[] { 1, 2, 3, 4, 5 })
+                {
+                    Assert.Equal(addresses.Contains(id), list.Contains("Adresse " + id + "<"));
+                }
+            }
+        }
+    }
+}
