@@ -1,6 +1,6 @@
 // Stand-in for the CRM server: personal data of CrmData.xml. <PersonalDataRecord> without
 // TableName gives every record's flags and their field rights; one with TableName and RecordId
-// gives that record's own. <Blacklisted Mail="..." Notes="..." /> lists the blacklisted e-mails.
+// gives that record's own.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,7 +14,6 @@ namespace CrmServer
         private readonly Dictionary<string, PersonalDataRecordInfo> personalData = new Dictionary<string, PersonalDataRecordInfo>();
         private XElement personalDataDefault;
 
-        public Dictionary<string, string> Blacklist { get; } = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         public List<string> DataTransfers { get; } = new List<string>();
 
         private void LoadPersonalData(XElement root)
@@ -29,10 +28,6 @@ namespace CrmServer
                 {
                     personalData[(string)record.Attribute("TableName") + "/" + (string)record.Attribute("RecordId")] = BuildPersonalData(record.Elements().Single());
                 }
-            }
-            foreach (var entry in root.Elements("Blacklisted"))
-            {
-                Blacklist[(string)entry.Attribute("Mail")] = (string)entry.Attribute("Notes");
             }
         }
 
