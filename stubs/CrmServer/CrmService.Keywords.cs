@@ -11,15 +11,6 @@ namespace CrmServer
 {
     public partial class CrmService
     {
-        public DataPage GetData(FilterCriteriaItemBase filterCriteriaItem, AuthenticationData authenticationData)
-        {
-            if (filterCriteriaItem is KeywordFilterCriteriaItem)
-                return GetKeywordData((KeywordFilterCriteriaItem)filterCriteriaItem);
-            if (filterCriteriaItem is KeywordContainerFilterCriteriaItem)
-                return GetKeywordContainerData((KeywordContainerFilterCriteriaItem)filterCriteriaItem);
-            return GetAddressLinkData((AddressLinkFilterCriteriaItem)filterCriteriaItem);
-        }
-
         public bool ConnectData(CobraItemBase child, CobraItemBase parent, string relationField, AuthenticationData authenticationData)
         {
             return Assign(parent, new[] { child }, new CobraItemBase[0]);
@@ -55,17 +46,17 @@ namespace CrmServer
         /// With search keywords: the addresses that carry any (OR) or all (AND) of them. With an
         /// address: its keywords, direct and indirect. Else: all keywords. Keywords come as a flat list.
         /// </summary>
-        public DataPage GetKeywordData(KeywordFilterCriteriaItem filter)
+        public DataPage GetKeywordData(KeywordFilterCriteriaItem filter, CrmUser user)
         {
             if (filter.SearchKeywords != null)
             {
                 var wanted = filter.SearchKeywords.Select(k => k.ID).ToList();
-                var addresses = data.KeywordAssignments.Keys.OrderBy(id => id).Where(id =>
+                var addresses = data.Table("ADDRESSES").Records.Where(r =>
                 {
-                    var carried = data.AddressKeywords(id);
+                    var carried = data.AddressKeywords((int)r.RecordId);
                     return filter.OperatorType == FilterOperatorType.Or ? wanted.Any(carried.ContainsKey) : wanted.All(carried.ContainsKey);
-                }).Select(AddressRecord).ToList();
-                return Page(addresses, filter);
+                });
+                return Page(addresses.Select(r => AddressRecord((int)r.RecordId, filter.DisplayMode, user)), filter);
             }
             if (filter.DataItem != null)
             {
@@ -112,14 +103,14 @@ namespace CrmServer
         /// <summary>
         /// The links of an address: where it is the source, to the destination, and the other way round.
         /// </summary>
-        public DataPage GetAddressLinkData(AddressLinkFilterCriteriaItem filter)
+        public DataPage GetAddressLinkData(AddressLinkFilterCriteriaItem filter, CrmUser user)
         {
             var id = filter.DataItem.ID;
             var links = data.AddressLinks.Where(l => l.Source == id || l.Destination == id).Select(l => new AddressLinkItem
             {
                 IsSource = l.Source == id,
                 LinkCaption = l.Caption,
-                LinkedObject = AddressRecord(l.Source == id ? l.Destination : l.Source)
+                LinkedObject = AddressRecord(l.Source == id ? l.Destination : l.Source, DisplayMode.List, user)
             });
             return Page(links, filter);
         }
@@ -163,10 +154,22 @@ namespace CrmServer
             return new DataPage { CurrentPageItems = page.ToArray(), TotalCount = all.Count, Permission = CobraTablePermission.Read };
         }
 
-        // Until the address records are served: a bare address item.
-        private CobraItemBase AddressRecord(int id)
+        private CobraItemBase AddressRecord(int id, DisplayMode displayMode, CrmUser user)
         {
-            return new AddressItem { TableName = "ADDRESSES", ID = id, RecordId = id, Caption = "Adresse " + id };
+            var table = data.Table("ADDRESSES");
+            return Answer(table, table.Find(id), new FilterCriteriaItem { TableName = table.Name, DisplayMode = displayMode }, user);
+        }
+
+        /// <summary>
+        /// Counts an address's directly assigned keywords ($KEYWORDS) and its links ($ADDRESSLINKS).
+        /// </summary>
+        partial void CountOptionalData(string name, CobraItemBase record, ref int count)
+        {
+            var id = (int)record.RecordId;
+            if (name == "$KEYWORDS")
+                count = data.AddressKeywords(id).Count(k => k.Value);
+            if (name == "$ADDRESSLINKS")
+                count = data.AddressLinks.Count(l => l.Source == id || l.Destination == id);
         }
     }
 }

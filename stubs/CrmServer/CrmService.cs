@@ -56,6 +56,18 @@ namespace CrmServer
             {
                 return GetRecords((FilterCriteriaItem)filterCriteriaItem, user);
             }
+            if (filterCriteriaItem is KeywordFilterCriteriaItem)
+            {
+                return GetKeywordData((KeywordFilterCriteriaItem)filterCriteriaItem, user);
+            }
+            if (filterCriteriaItem is KeywordContainerFilterCriteriaItem)
+            {
+                return GetKeywordContainerData((KeywordContainerFilterCriteriaItem)filterCriteriaItem);
+            }
+            if (filterCriteriaItem is AddressLinkFilterCriteriaItem)
+            {
+                return GetAddressLinkData((AddressLinkFilterCriteriaItem)filterCriteriaItem, user);
+            }
             throw new FaultException("Filter type not served: " + filterCriteriaItem.GetType().Name);
         }
 

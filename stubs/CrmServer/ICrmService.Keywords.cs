@@ -7,9 +7,6 @@ namespace CrmServer
 {
     public partial interface ICrmService
     {
-        [OperationContract(Action = "http://tempuri.org/ICobraMobileCRMService/GetData", ReplyAction = "http://tempuri.org/ICobraMobileCRMService/GetDataResponse")]
-        DataPage GetData(FilterCriteriaItemBase filterCriteriaItem, AuthenticationData authenticationData);
-
         [OperationContract(Action = "http://tempuri.org/ICobraMobileCRMService/ConnectData", ReplyAction = "http://tempuri.org/ICobraMobileCRMService/ConnectDataResponse")]
         bool ConnectData(CobraItemBase child, CobraItemBase parent, string relationField, AuthenticationData authenticationData);
 

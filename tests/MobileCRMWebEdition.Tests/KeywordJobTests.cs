@@ -60,15 +60,15 @@ namespace MobileCRMWebEdition.Tests
                 var sets = Site.Text(site.Post("/Keyword/SwitchKeywordSetView", form));
 
                 Assert.Matches("data-id=\"2\" data-type=\"Set\" checked[^>]*>\\s*<span>Veranstaltungen</span>", sets);
-                Assert.Matches("data-id=\"1\" data-type=\"Set\" onchange[^>]*>\\s*<span>Handel komplett</span>", sets);
+                Assert.Matches("data-id=\"1\" data-type=\"Set\"\\s+onchange[^>]*>\\s*<span>Handel komplett</span>", sets);
                 Assert.Matches("data-id=\"22\" data-type=\"Keyword\" checked", sets);
             }
         }
 
         [Theory]
-        [InlineData("AND", "6", new[] { 3 })]
-        [InlineData("OR", "5", new[] { 1, 2, 3 })]
-        public void Search_ListsTheAddressesThatCarryTheChosenKeywords(string command, string mode, int[] addresses)
+        [InlineData("AND", "6", new[] { "Fischer Logistik AG" })]
+        [InlineData("OR", "5", new[] { "Müller Maschinenbau GmbH", "Schneider & Co. KG", "Fischer Logistik AG" })]
+        public void Search_ListsTheAddressesThatCarryTheChosenKeywords(string command, string mode, string[] addresses)
         {
             using (var site = new Site())
             {
@@ -80,9 +80,9 @@ namespace MobileCRMWebEdition.Tests
                 var location = WebUtility.UrlDecode(answer.Headers.Location.OriginalString);
                 Assert.StartsWith("/List?mode=" + mode + "&keywords=[21,22]&previousStack=", location);
                 var list = Site.Text(site.Get(answer.Headers.Location.OriginalString));
-                foreach (var id in new[] { 1, 2, 3, 4, 5 })
+                foreach (var company in new[] { "Müller Maschinenbau GmbH", "Schneider & Co. KG", "Fischer Logistik AG", "Weber IT-Service", "Becker Bau GmbH" })
                 {
-                    Assert.Equal(addresses.Contains(id), list.Contains("Adresse " + id + "<"));
+                    Assert.Equal(addresses.Contains(company), list.Contains(company));
                 }
             }
         }
