@@ -397,8 +397,8 @@ namespace MobileCRMWebEdition {
                     viewContext.Writer.Write("<div>" + 
                         string.Format("<div class='ListItem{0}' style=\"float:left; display:inline;\">", DataBinder.Eval(c.DataItem, "CssStyle")) +
                         System.Web.HttpUtility.HtmlEncode(DataBinder.Eval(c.DataItem, "Caption")) + @"</div>" +
-                        string.Format("<input type=\"checkbox\" class='ListItem{0}' style=\"float:right; display:inline;\">", DataBinder.Eval(c.DataItem, "CssStyle")) +
-                        DataBinder.Eval(c.DataItem, "IsSelected") + @"</input>");
+                        string.Format("<input type=\"checkbox\" class='ListItem{0}' style=\"float:right; display:inline;\"{1}>", DataBinder.Eval(c.DataItem, "CssStyle"), Convert.ToBoolean(DataBinder.Eval(c.DataItem, "IsSelected")) ? " checked" : "") +
+                        @"</input>");
                 } else if (Convert.ToBoolean(DataBinder.Eval(c.DataItem, "IsStyleSubAddress"))) {
                     // add a div with caption
                     viewContext.Writer.Write(string.Format("<div class='ListItem{0}'>", DataBinder.Eval(c.DataItem, "CssStyle")) +
