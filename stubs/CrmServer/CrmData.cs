@@ -53,6 +53,7 @@ namespace CrmServer
             }
             data.LoadFiles(root);
             data.LoadPersonalData(root);
+            data.LoadKeywords(root);
             data.LoadSelectionLists(root);
             foreach (var user in root.Elements("User"))
             {
