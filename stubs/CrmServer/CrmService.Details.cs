@@ -173,7 +173,7 @@ namespace CrmServer
         /// id, a title item of the view becomes a title property. Without the table's update
         /// right every field is read only.
         /// </summary>
-        private static DynamicDataProperty[] Details(CrmTable table, CobraItemBase record, TableDetailView view)
+        private DynamicDataProperty[] Details(CrmTable table, CobraItemBase record, TableDetailView view)
         {
             var viewItems = new List<ViewItemBase>();
             if (view != null)
@@ -197,16 +197,30 @@ namespace CrmServer
                     FieldMemberShip = field.FieldMemberShip,
                     FieldMemberShipExt = field.FieldMemberShipExt,
                     SelectionList = field.SelectionList,
-                    FormatMask = field.FormatMask,
+                    FormatMask = field.FormatMask ?? "",
                     Category = field.Category,
                     TableName = field.TableName ?? table.Name,
                     ViewItemId = viewItem == null ? null : viewItem.Id,
                     PropertyValue = field.FieldType == CobraFieldType.Image
                         ? new ImageInfo { TableName = table.Name, RecordId = (int)record.RecordId }
-                        : CrmTable.Value(record, field.PropertyName)
+                        : Linked(field, CrmTable.Value(record, field.PropertyName))
                 });
             }
             return properties.ToArray();
+        }
+
+        /// <summary>
+        /// A key field's value as the linked record (table, id and caption); other values as they are.
+        /// </summary>
+        private object Linked(DynamicDataProperty field, object value)
+        {
+            var linkedTable = field.TableName == null ? null : data.Table(field.TableName);
+            var linked = linkedTable == null || !(value is int) ? null : linkedTable.Find(value);
+            if (linked == null)
+            {
+                return value;
+            }
+            return new DynamicDataItem { TableName = linkedTable.Name, RecordId = linked.RecordId, ID = (int)linked.RecordId, Caption = linkedTable.CaptionOf(linked) };
         }
 
         private static void Collect(IEnumerable<ViewItemBase> items, List<ViewItemBase> into)
