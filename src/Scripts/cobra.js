@@ -1,5 +1,6 @@
 // Client functions of the search and record pages: the editors' events (EditorValueChanged,
-// LoadDropdownValues), the lookup popup of FK fields, and the record form's Edit, Save and Discard.
+// LoadDropdownValues), the lookup popup of FK fields, the record form's Edit, Save and Discard, its
+// personal-data checks and its images.
 // An editor calls its handler with itself (s) and the event or button (e).
 
 function Ajax(url, body) {
@@ -16,11 +17,21 @@ function SetHtml(element, html) {
     });
 }
 
-// Marks the field of the record form whose editor changed, so that Save sends it.
+// Marks the field of the record form whose editor changed, so that Save sends it; a changed e-mail
+// of a blacklist field is checked against the blacklist.
 function EditorValueChanged(s, e) {
     var changed = s.form && s.form.elements[s.name.replace(/\.PropertyValue$/, ".IsChanged")];
     if (changed && changed !== s) {
         changed.value = "true";
+    }
+    var membership = s.form && s.form.elements[s.name.replace(/\.PropertyValue$/, ".FieldMemberShipExt")];
+    if (membership && membership.value.indexOf("BlackListField") >= 0 && s.value) {
+        FormPost(s.form, s.form.getAttribute("data-ismailblacklisted"), { eMail: s.value }).then(function (answer) {
+            var result = JSON.parse(answer.text);
+            if (result.blacklisted) {
+                alert(s.form.getAttribute("data-mailblacklisted") + (result.notes ? "\n" + result.notes : ""));
+            }
+        });
     }
 }
 
@@ -150,6 +161,81 @@ function FormSave(form, url, sourceText) {
         } else {
             alert(result.sourceText);
         }
+    });
+}
+
+// Before saving: a change of personal data whose editing is blocked stops the save; a personal-data
+// field that needs its source asks for it, and Save gets it as sourceText.
+function FormSaveChecked(form) {
+    FormPost(form, form.getAttribute("data-editblocked")).then(function (answer) {
+        if (JSON.parse(answer.text)) {
+            alert(form.getAttribute("data-editblockedtext"));
+            return null;
+        }
+        return FormPost(form, form.getAttribute("data-askforsource"));
+    }).then(function (answer) {
+        if (!answer) {
+            return;
+        }
+        var sourceText = "";
+        if (JSON.parse(answer.text).isSource) {
+            sourceText = prompt(form.getAttribute("data-sourcetext"));
+            if (!sourceText) {
+                return;
+            }
+        }
+        FormSave(form, null, sourceText);
+    });
+}
+
+// A personal-data flag changed: all flags of the record go to SavePbdSettings.
+function SavePbdSettings(s, e) {
+    var box = s.closest(".pbdsettings"), body = new FormData();
+    Array.prototype.forEach.call(box.querySelectorAll("input[type=checkbox]"), function (flag) {
+        body.append(flag.name, flag.checked);
+    });
+    body.append("tableName", s.form.elements["Record.TableName"].value);
+    body.append("id", s.form.elements["Record.RecordId"].value);
+    Ajax(box.getAttribute("data-url"), body).then(function (r) {
+        if (!r.ok) {
+            r.json().then(function (data) { alert(data.error); });
+        }
+    });
+}
+
+// Writing to an e-mail address passes personal data on: the reason is asked and the transfer logged.
+function LogDataTransfer(link, eMail) {
+    var form = link.closest("form"), reason = prompt(form.getAttribute("data-transferreason"));
+    if (reason === null) {
+        return false;
+    }
+    FormPost(form, form.getAttribute("data-logdatatransfer"), { eMail: eMail, reason: reason });
+    return true;
+}
+
+// An image field: the chosen file becomes the record's image, or the image is deleted; then the
+// panel shows the image again through ImageTemplatePartial, with new ticks so the browser asks anew.
+function UploadImage(input) {
+    var box = input.parentNode, body = new FormData();
+    body.append("files1", input.files[0]);
+    ImageAction(box, "/Form/UploadImage", body);
+}
+
+function DeleteImage(button) {
+    ImageAction(button.parentNode, "/Form/DeleteImage", new FormData());
+}
+
+function ImageAction(box, url, body) {
+    body.append("tableName", box.getAttribute("data-tablename"));
+    body.append("recordId", box.getAttribute("data-recordid"));
+    Ajax(url, body).then(function () {
+        var panel = document.getElementById(box.getAttribute("data-panel")), ticks = "ticks=" + Date.now();
+        var image = panel.querySelector("img"), link = panel.querySelector("a");
+        return Ajax("/Form/ImageTemplatePartial?smallImageUrl=" + encodeURIComponent(image.getAttribute("src").replace(/ticks=\d+/, ticks))
+            + "&largeImageUrl=" + encodeURIComponent(link ? link.getAttribute("href").replace(/ticks=\d+/, ticks) : "")
+            + "&callbackPanelName=" + encodeURIComponent(panel.id));
+    }).then(function (r) { return r.text(); }).then(function (html) {
+        document.getElementById(box.getAttribute("data-panel")).innerHTML = html;
     });
 }
 

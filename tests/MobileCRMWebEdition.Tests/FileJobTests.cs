@@ -45,7 +45,9 @@ namespace MobileCRMWebEdition.Tests
                 Assert.Equal(image, Bytes(site.Get("/Form/DownloadImageFull?tableName=ADDRESSES&recordId=2&ticks=1")));
 
                 site.Post("/Form/DeleteImage", new System.Collections.Generic.Dictionary<string, string> { { "tableName", "ADDRESSES" }, { "recordId", "2" } });
-                var placeholder = Bytes(site.Get("/Form/DownloadImagePreview?tableName=ADDRESSES&recordId=2&ticks=2"));
+                var form = Site.Text(site.Get("/Form/Index?tableName=ADDRESSES&id=2"));
+                var preview = System.Text.RegularExpressions.Regex.Match(form, "src=\"(/Form/DownloadImagePreview[^\"]*)\"").Groups[1].Value;
+                var placeholder = Bytes(site.Get(preview));
                 Assert.Equal("BM", Encoding.ASCII.GetString(placeholder, 0, 2));
                 Assert.Equal(128, BitConverter.ToInt32(placeholder, 18));
             }
