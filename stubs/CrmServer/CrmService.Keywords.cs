@@ -56,14 +56,14 @@ namespace CrmServer
                     var carried = data.AddressKeywords((int)r.RecordId);
                     return filter.OperatorType == FilterOperatorType.Or ? wanted.Any(carried.ContainsKey) : wanted.All(carried.ContainsKey);
                 });
-                return Page(addresses.Select(r => AddressRecord((int)r.RecordId, filter.DisplayMode, user)), filter);
+                return Page(addresses, filter, r => AddressRecord((int)r.RecordId, filter.DisplayMode, user));
             }
             if (filter.DataItem != null)
             {
                 var carried = data.AddressKeywords(filter.DataItem.ID);
-                return Page(data.Keywords.Values.Where(k => carried.ContainsKey(k.ID)).Select(k => Copy(k, null, carried)), filter);
+                return Page(data.Keywords.Values.Where(k => carried.ContainsKey(k.ID)), filter, k => Copy(k, null, carried));
             }
-            return Page(data.Keywords.Values.Select(k => Copy(k, null, null)), filter);
+            return Page(data.Keywords.Values, filter, k => Copy(k, null, null));
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace CrmServer
                     }).ToArray()
                 });
             }
-            return Page(containers, filter);
+            return Page(containers, filter, c => c);
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace CrmServer
                 LinkCaption = l.Caption,
                 LinkedObject = AddressRecord(l.Source == id ? l.Destination : l.Source, DisplayMode.List, user)
             });
-            return Page(links, filter);
+            return Page(links, filter, l => l);
         }
 
         private KeywordItem[] Tree(IEnumerable<KeywordItem> keywords, Dictionary<int, bool> carried)
@@ -145,13 +145,6 @@ namespace CrmServer
                 Assigned = carried != null && carried.ContainsKey(keyword.ID),
                 AssignmentType = carried != null && carried.ContainsKey(keyword.ID) && carried[keyword.ID] ? KeywordAssignmentType.Direct : KeywordAssignmentType.Indirect
             };
-        }
-
-        private static DataPage Page(IEnumerable<CobraItemBase> items, FilterCriteriaItemBase filter)
-        {
-            var all = items.ToList();
-            var page = filter.PageSize > 0 ? all.Skip(filter.PageID * filter.PageSize).Take(filter.PageSize) : all;
-            return new DataPage { CurrentPageItems = page.ToArray(), TotalCount = all.Count, Permission = CobraTablePermission.Read };
         }
 
         private CobraItemBase AddressRecord(int id, DisplayMode displayMode, CrmUser user)

@@ -30,13 +30,18 @@ namespace CrmServer
                 (filter.FilterOperands ?? new FilterOperand[0]).All(o => CrmCriteria.Matches(o.FilterCriteria, f => CrmTable.Value(r, f)))
                 && QuickSearchMatches(table, r, filter.QuickSearchFilter, user)).ToList();
 
-            var page = filter.PageSize > 0 ? records.Skip(filter.PageID * filter.PageSize).Take(filter.PageSize) : records;
-            return new DataPage
-            {
-                TotalCount = records.Count,
-                Permission = table.Permission,
-                CurrentPageItems = page.Select(r => Answer(table, r, filter, user)).ToArray()
-            };
+            return Page(records, filter, r => Answer(table, r, filter, user), table.Permission);
+        }
+
+        /// <summary>
+        /// The filter's page of the items (all of them without a page size), each answered, with the
+        /// count of all items.
+        /// </summary>
+        private static DataPage Page<T>(IEnumerable<T> items, FilterCriteriaItemBase filter, Func<T, CobraItemBase> answer, CobraTablePermission permission = CobraTablePermission.Read)
+        {
+            var all = items.ToList();
+            var page = filter.PageSize > 0 ? all.Skip(filter.PageID * filter.PageSize).Take(filter.PageSize) : all;
+            return new DataPage { CurrentPageItems = page.Select(answer).ToArray(), TotalCount = all.Count, Permission = permission };
         }
 
         /// <summary>
