@@ -24,8 +24,8 @@ namespace MobileCRMWebEdition.Controllers
     {
       var model = new KeywordViewModel();
 
-      // A missing or unparsable cookie leaves ShowTree at its default. Servers with major version
-      // below 20 are forced into tree mode only when the cookie parses.
+      // A missing or unparsable cookie leaves ShowTree at its default, the tree. Servers with major
+      // version below 20 are forced into tree mode when the cookie parses.
       if (Boolean.TryParse(Request.Cookies["cobra_kwShowTree"]?.Value, out
         var treeMode))
         model.ShowTree = treeMode || AccountManager.ServerVersion().Major < 20;
@@ -45,6 +45,8 @@ namespace MobileCRMWebEdition.Controllers
       // The keyword search screen has no record, so the assigned/all scope toggle is disabled.
       model.CanSwitchScopeMode = false;
       model.CanClearSelection = true;
+      // The keywords are ticked for the search, in the table view as in the tree.
+      model.IsEditMode = true;
 
       // Table view is offered only on servers with major version 20 or later, matching the forced
       // tree mode above.

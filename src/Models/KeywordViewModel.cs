@@ -19,7 +19,7 @@ namespace MobileCRMWebEdition.Models
 
 		public string KeywordSetAction { get; set; }
 
-		public bool ShowTree { get; set; }
+		public bool ShowTree { get; set; } = true;
 
 		public bool ShowRecordScopeAllKeywords { get; set; }
 

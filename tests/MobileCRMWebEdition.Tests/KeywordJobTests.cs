@@ -66,6 +66,40 @@ namespace MobileCRMWebEdition.Tests
         }
 
         [Theory]
+        [InlineData("20.1.1100.0", true)]
+        // Before 20 the table view is not offered.
+        [InlineData("17.0.1000.0", false)]
+        public void Index_OpensAsATreeWithTickBoxesAndTheTableKeepsATickBoxPerKeyword(string version, bool table)
+        {
+            using (var server = new CrmServerProcess(version))
+            {
+                server.Use(() =>
+                {
+                    using (var site = new Site())
+                    {
+                        site.SignIn("anna", "anna123");
+                        var page = Site.Text(site.Get("/Keyword"));
+                        Assert.Contains("class=\"kwTree\"", page);
+                        Assert.Matches("type=\"checkbox\"[^>]*data-id=\"22\" data-type=\"Keyword\"", page);
+                        Assert.Equal(table, page.Contains("kwToggle('ShowTree', 'false')"));
+                        if (!table)
+                            return;
+
+                        var form = Regex.Matches(page, "name=\"(\\w+)\" type=\"hidden\" value=\"([^\"]*)\"").Cast<Match>().ToDictionary(m => m.Groups[1].Value, m => m.Groups[2].Value);
+                        form["SelectedKeywords"] = "22";
+                        form["prop"] = "ShowTree";
+                        form["val"] = "false";
+                        var rows = Regex.Matches(Site.Text(site.Post("/Keyword/GetKeywordControl", form)), "<tr[^>]* data-key=\"(\\d+)\"(?:(?!</tr>).)*", RegexOptions.Singleline).Cast<Match>().ToList();
+
+                        Assert.Contains(rows, r => r.Groups[1].Value == "21");
+                        Assert.All(rows, r => Assert.Equal(r.Groups[1].Value == "22", r.Value.Contains(" checked")));
+                        Assert.All(rows, r => Assert.Contains("type=\"checkbox\"", r.Value));
+                    }
+                });
+            }
+        }
+
+        [Theory]
         [InlineData("AND", "6", new[] { "Fischer Logistik AG" })]
         [InlineData("OR", "5", new[] { "Müller Maschinenbau GmbH", "Schneider & Co. KG", "Fischer Logistik AG" })]
         public void Search_ListsTheAddressesThatCarryTheChosenKeywords(string command, string mode, string[] addresses)
