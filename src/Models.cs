@@ -226,7 +226,7 @@ namespace MobileCRMWebEdition
                                 // The first property, in name order, whose name starts with the
                                 // field name fills the token, so a short field name can match a
                                 // longer property name.
-                                var dp = dataItem.Properties.OrderBy(p => p.PropertyName)
+                                var dp = dataItem?.Properties?.OrderBy(p => p.PropertyName)
                                     .FirstOrDefault(p => !string.IsNullOrEmpty(p.PropertyName) && p.PropertyName.StartsWith(logicalFieldName, StringComparison.InvariantCultureIgnoreCase));
 
                                 if (dp != null && dp.PropertyValue != null)

@@ -112,7 +112,7 @@ namespace MobileCRMWebEdition {
                         dateEditSettings.Properties.EditFormatString = dateEditSettings.Properties.DisplayFormatString = @"d";
                     }
                     dateEditSettings.Properties.TimeSectionProperties.TimeEditProperties.EditFormat = EditFormat.Custom;
-                    dateEditSettings.Properties.TimeSectionProperties.TimeEditProperties.EditFormatString = "hh:mm:ss";
+                    dateEditSettings.Properties.TimeSectionProperties.TimeEditProperties.EditFormatString = "HH:mm:ss";
                     dateEditSettings.Properties.TimeSectionProperties.ShowSecondHand = true;
                 }
             }

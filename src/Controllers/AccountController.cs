@@ -126,14 +126,14 @@ namespace MobileCRMWebEdition.Controllers {
             var cookie = Request.Cookies["_culture"];
             if (cookie != null) {
                 cookie.Value = culture;   // update cookie value
+                cookie.Expires = DateTime.Now.AddYears(1);
             } else {
                 cookie = new HttpCookie("_culture") {
                     Value = culture,
                     Expires = DateTime.Now.AddYears(1)
                 };
             }
-            // Added to the response in both branches; an existing request cookie is sent back
-            // without Expires, so it becomes a session cookie.
+            // Added to the response in both branches, each with a year's expiry.
             Response.Cookies.Add(cookie);
 
 
@@ -205,9 +205,9 @@ namespace MobileCRMWebEdition.Controllers {
             HttpCookie c = HttpContext.Request.Cookies["cobra_deviceid"];
             if (c != null)
             {
-                // TryParse writes Guid.Empty into guid when the cookie value is not a valid Guid,
-                // so the freshly generated id is lost and the all-zero id is stored and returned.
-                Guid.TryParse(c.Value, out guid);
+                // A cookie value that is not a valid Guid keeps the freshly generated id.
+                if (Guid.TryParse(c.Value, out var lastGuid))
+                    guid = lastGuid;
             }
 
             string detId = guid.ToString();

@@ -187,7 +187,7 @@ namespace MobileCRMWebEdition.Controllers
                 return base.File(imageStream, "image/jpg");
             }
 
-            return new FileContentResult(CreateEmptyImage(400, 400), "image/jpg");
+            return new FileContentResult(CreateEmptyImage(400, 400), "image/bmp");
         }
 
         [HttpGet]
@@ -213,7 +213,7 @@ namespace MobileCRMWebEdition.Controllers
                 return base.File(imageStream, "image/jpg");
             }
 
-            return new FileContentResult(CreateEmptyImage(128, 128), "image/jpg");
+            return new FileContentResult(CreateEmptyImage(128, 128), "image/bmp");
         }
 
         private byte[] CreateEmptyImage(int width, int height)
@@ -245,6 +245,8 @@ namespace MobileCRMWebEdition.Controllers
             string tableName = Request.Form["tableName"];
             int recordId = 0;
             int.TryParse(Request.Form["recordId"], out recordId);
+            Guid recordGuid;
+            Guid.TryParse(Request.Form["recordId"], out recordGuid);
 
             var uploadedFile = files != null ? files.FirstOrDefault() : null;
 
@@ -253,7 +255,8 @@ namespace MobileCRMWebEdition.Controllers
                 DataManager.UploadImage(new ImageInfo()
                 {
                     TableName = tableName,
-                    RecordId = recordId
+                    RecordId = recordId,
+                    RecordGuid = recordGuid
                 }, new MemoryStream(uploadedFile.FileBytes));
             }
 
@@ -265,7 +268,11 @@ namespace MobileCRMWebEdition.Controllers
         {
             if (!String.IsNullOrEmpty(tableName) && !String.IsNullOrEmpty(recordId))
             {
-                DataManager.UploadImage(new ImageInfo() {TableName = tableName, RecordId = Convert.ToInt32(recordId)}, new MemoryStream());
+                int recId;
+                int.TryParse(recordId, out recId);
+                Guid recGuid;
+                Guid.TryParse(recordId, out recGuid);
+                DataManager.UploadImage(new ImageInfo() {TableName = tableName, RecordId = recId, RecordGuid = recGuid}, new MemoryStream());
             }
             return Json("");
         }
@@ -384,7 +391,7 @@ namespace MobileCRMWebEdition.Controllers
         [HttpPost]
         public async Task<ActionResult> SaveIgnoreBlacklist(FormViewModel model, string sourceText = "", bool excludePbd = false)
         {
-            return await Save(model, DataModificationType.UpdateIgnoreBlacklist, sourceText);
+            return await Save(model, DataModificationType.UpdateIgnoreBlacklist, sourceText, excludePbd);
         }
 
         [HttpPost]

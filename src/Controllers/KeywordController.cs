@@ -403,8 +403,7 @@ namespace MobileCRMWebEdition.Controllers
     }
 
     /// <summary>
-    /// Any nonnumeric entry in the comma list makes the whole selection empty, because the
-    /// exception is swallowed. An empty entry such as "1,,2" does the same.
+    /// Empty or nonnumeric entries in the comma list, such as in "1,,2", are skipped.
     /// </summary>
     private static List<int> GetSelectedKeywords(FormCollection form)
     {
@@ -413,7 +412,7 @@ namespace MobileCRMWebEdition.Controllers
         if (form.AllKeys.Any(c => c == "SelectedKeywords") &&
             !String.IsNullOrEmpty(form["SelectedKeywords"]))
         {
-          return form["SelectedKeywords"].Split(',').Select(int.Parse).ToList();
+          return form["SelectedKeywords"].Split(',').Where(s => int.TryParse(s, out _)).Select(int.Parse).ToList();
         }
       }
       catch
@@ -433,7 +432,7 @@ namespace MobileCRMWebEdition.Controllers
         if (form.AllKeys.Any(c => c == "SelectedKeywords") &&
             !String.IsNullOrEmpty(form["SelectedKeywords"]))
         {
-          return form["SelectedKeywords"].Split(',').Select(int.Parse).ToList();
+          return form["SelectedKeywords"].Split(',').Where(s => int.TryParse(s, out _)).Select(int.Parse).ToList();
         }
       }
       catch

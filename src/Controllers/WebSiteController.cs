@@ -12,7 +12,7 @@ namespace MobileCRMWebEdition.Controllers
     public ActionResult Index(string url)
     {
       var model = new WebSiteViewModel();
-      if (url.IndexOf("://", StringComparison.Ordinal) == -1)
+      if (url?.IndexOf("://", StringComparison.Ordinal) == -1)
       {
         url = $"http://{url}";
       }

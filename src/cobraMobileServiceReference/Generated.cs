@@ -72,7 +72,7 @@ namespace MobileCRMWebEdition.cobraMobileServiceReference {
 
             if (!string.IsNullOrEmpty(mapString))
             {
-                return @"http://www.bing.com/maps/?where1=" + mapString;
+                return @"http://www.bing.com/maps/?where1=" + System.Uri.EscapeDataString(mapString);
             }
             else
             {

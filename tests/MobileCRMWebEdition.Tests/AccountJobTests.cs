@@ -85,6 +85,9 @@ namespace MobileCRMWebEdition.Tests
                 Assert.Equal("en", site.Cookie("_culture"));
                 Assert.Contains("<h1>Sign in</h1>", Site.Text(site.Get("/Account/Login?x=1")));
                 Assert.Contains("<h1>Anmeldung</h1>", Site.Text(site.Get("/Account/Login?lang=de")));
+                // Changed again, the cookie the browser already has stays a lasting one.
+                var again = site.Post("/Account/SetCulture", new Dictionary<string, string> { { "culture", "de-DE" } }, "/Account/Login");
+                Assert.Contains("expires=", string.Join(";", again.Headers.GetValues("Set-Cookie")));
             }
         }
 

@@ -38,6 +38,12 @@ namespace MobileCRMWebEdition.Tests
                         keywords = Site.Text(site.Get("/Keyword/ManageKeyword/5"));
                         Assert.DoesNotContain("Einzelhandel", keywords);
                         Assert.Contains("<span>Seminar</span>", keywords);
+
+                        // An empty entry in the posted list is skipped; the other ticks are saved.
+                        site.Post("/Keyword/Save", new Dictionary<string, string> { { "AddressId", "5" }, { "SelectedKeywords", "12,,23" } });
+                        keywords = Site.Text(site.Get("/Keyword/ManageKeyword/5"));
+                        Assert.Contains("<span>Einzelhandel</span>", keywords);
+                        Assert.Contains("<span>Seminar</span>", keywords);
                     }
                 });
             }

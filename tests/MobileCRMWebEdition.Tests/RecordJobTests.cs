@@ -99,6 +99,12 @@ namespace MobileCRMWebEdition.Tests
                 Assert.Contains("\"errorMsg\":\"500\"", Site.Text(site.Post("/Form/Save", change)));
                 Assert.DoesNotContain("value=\"spam@example.com\"", Site.Text(site.Get("/Form/Index?tableName=ADDRESSES&id=21")));
                 Assert.Contains("value=\"spam@example.com\"", Site.Text(site.Post("/Form/SaveIgnoreBlacklist", change)));
+
+                // With personal data excluded, the personal-data field is left as it is.
+                change["Record.Properties[0].PropertyValue"] = "other@example.com";
+                change["Record.Properties[0].FieldMemberShipExt"] = "PersonalDataField";
+                change["excludePbd"] = "true";
+                Assert.Contains("value=\"spam@example.com\"", Site.Text(site.Post("/Form/SaveIgnoreBlacklist", change)));
             }
         }
 

@@ -554,13 +554,13 @@ namespace MobileCRMWebEdition.App_Code.Manager
             {
                 try
                 {                   
-                    // Errors are swallowed, so the caller cannot tell whether the upload succeeded.
                     client.UploadImage(AccountManager.AuthenticationData(), imageInfo, stream);
                      return;
                 }
                 catch (Exception ex)
                 {                   
-                    return;
+                    // Passed on, so that the caller's request fails instead of seeming to succeed.
+                    throw;
                 }
 			}
         }

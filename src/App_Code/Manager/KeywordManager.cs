@@ -111,8 +111,7 @@ namespace MobileCRMWebEdition.App_Code.Manager
                 foreach (var kc in keywordContainers)
                 {
                     var containerJsTreeId = id++; 
-                    // Outside Tree mode no container node is added, yet its keywords still carry
-                    // the container's view id as their parent.
+                    // Outside Tree mode no container node is added, so its keywords are roots.
                     if (displayMode == KeywordsDisplayMode.Tree)
                     {
                         keywords.Add(new KeywordItem
@@ -122,7 +121,7 @@ namespace MobileCRMWebEdition.App_Code.Manager
                         });
                     }
 
-                    AddKeywordToList(keywords, kc.Keywords, containerJsTreeId);
+                    AddKeywordToList(keywords, kc.Keywords, displayMode == KeywordsDisplayMode.Tree ? containerJsTreeId : 0);
                 }
             }
             else
@@ -172,7 +171,7 @@ namespace MobileCRMWebEdition.App_Code.Manager
                         });
                     }
 
-                    AddKeywordToList(keywords, kc.Keywords, containerJsTreeId, addressKeywords);
+                    AddKeywordToList(keywords, kc.Keywords, displayMode == KeywordsDisplayMode.Tree ? containerJsTreeId : 0, addressKeywords);
                 }
             }
             else
@@ -221,7 +220,7 @@ namespace MobileCRMWebEdition.App_Code.Manager
                         });
                     }
 
-                    AddKeywordToList(keywords, kc.Keywords, containerJsTreeId);
+                    AddKeywordToList(keywords, kc.Keywords, displayMode == KeywordsDisplayMode.Tree ? containerJsTreeId : 0);
                 }
             }
             else

@@ -21,6 +21,12 @@ namespace MobileCRMWebEdition.Common.Manager
         public string FilePath { get; private set; }
         #endregion Properties
 
+        /// <summary>
+        /// Built once for T: each serializer built from a type mapping generates and loads its own
+        /// assembly, which is never unloaded.
+        /// </summary>
+        private static readonly XmlSerializer CachedSerializer = new XmlSerializer(new XmlReflectionImporter().ImportTypeMapping(typeof(T)));
+
         #region Methods
         #region SaveToString
         /// <summary>
@@ -28,9 +34,7 @@ namespace MobileCRMWebEdition.Common.Manager
         /// </summary>
         public static string SaveToString(object item) {
             try {
-                XmlReflectionImporter importer = new XmlReflectionImporter();
-                // A new serializer is built on every call.
-                XmlSerializer xmlSerializer = new XmlSerializer(importer.ImportTypeMapping(typeof(T)));
+                XmlSerializer xmlSerializer = CachedSerializer;
 
                 using (StringWriter writer = new StringWriter()) {
                     xmlSerializer.Serialize(writer, item);
@@ -54,8 +58,7 @@ namespace MobileCRMWebEdition.Common.Manager
         /// </summary>
         public static void Save(string fileName, object item) {
             try {
-                XmlReflectionImporter importer = new XmlReflectionImporter();
-                XmlSerializer xmlSerializer = new XmlSerializer(importer.ImportTypeMapping(typeof(T)));
+                XmlSerializer xmlSerializer = CachedSerializer;
 
                 using (TextWriter writer = new StreamWriter(fileName)) {
                     xmlSerializer.Serialize(writer, item);
@@ -77,8 +80,7 @@ namespace MobileCRMWebEdition.Common.Manager
         public static T LoadFromString(string xmlString) {
             try {
                 if (!string.IsNullOrEmpty(xmlString)) {
-                    XmlReflectionImporter importer = new XmlReflectionImporter();
-                    XmlSerializer xmlSerializer = new XmlSerializer(importer.ImportTypeMapping(typeof(T)));
+                    XmlSerializer xmlSerializer = CachedSerializer;
 
                     using (StringReader reader = new StringReader(xmlString)) {
                         return (T)xmlSerializer.Deserialize(reader);
@@ -95,8 +97,7 @@ namespace MobileCRMWebEdition.Common.Manager
         public static T Load(string fileName) {
             try {
                 if (File.Exists(fileName)) {
-                    XmlReflectionImporter importer = new XmlReflectionImporter();
-                    XmlSerializer xmlSerializer = new XmlSerializer(importer.ImportTypeMapping(typeof(T)));
+                    XmlSerializer xmlSerializer = CachedSerializer;
 
                     using (StreamReader reader = new StreamReader(fileName)) {
                         T result = (T)xmlSerializer.Deserialize(reader);
