@@ -210,13 +210,13 @@ namespace MobileCRMWebEdition.Controllers {
                     guid = lastGuid;
             }
 
-            string detId = guid.ToString();
+            string deviceId = guid.ToString();
 
             // save device Id in cookie
             HttpCookie cookie = new HttpCookie("cobra_deviceid")
             {
                 Expires = DateTime.Now.AddYears(1),
-                Value = detId
+                Value = deviceId
             };
 
             HttpContext.Response.Cookies.Remove("cobra_deviceid");

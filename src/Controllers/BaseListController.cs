@@ -84,7 +84,7 @@ namespace MobileCRMWebEdition.Controllers
 		/// Creates the grid view model.
 		/// </summary>
 		/// <param name="tableName">Name of the table.</param>
-		/// <param name="i">pagesize</param>
+		/// <param name="i">start page index</param>
 		/// <returns>A new created grid view model</returns>
 		private GridViewModel CreateGridViewModel(string tableName, string i)
 		{

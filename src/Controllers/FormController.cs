@@ -69,7 +69,7 @@ namespace MobileCRMWebEdition.Controllers
                 parentIfExist = new DynamicDataItem() {TableName = pt, RecordId = CobraItemBase.ConvertRecordId(pid) };
             }
             model.Record = await DataManager.CreateDataItem(DataItemType.DynamicDataItem, usingTable, parentIfExist, relField);
-            foreach(var field in model.Record.Properties.Where(f=>f.IsTitle == false))
+            foreach(var field in model.Record.Properties.Where(f => !f.IsTitle))
             {
                 field.EditMode = true;
             }
@@ -115,7 +115,7 @@ namespace MobileCRMWebEdition.Controllers
             }
             if (model.Record != null)
             {
-                foreach (var field in model.Record.Properties.Where(f => f.IsTitle == false))
+                foreach (var field in model.Record.Properties.Where(f => !f.IsTitle))
                 {
                     field.EditMode = true;
 
@@ -151,9 +151,9 @@ namespace MobileCRMWebEdition.Controllers
         {
             try
             {
-                String identifierString = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(docIdentifier));
+                String identifierString = Encoding.UTF8.GetString(Convert.FromBase64String(docIdentifier));
                 String downloadedFileName = Encoding.UTF8.GetString(Convert.FromBase64String(fileName));
-                var mimeType = System.Web.MimeMapping.GetMimeMapping(downloadedFileName);
+                var mimeType = MimeMapping.GetMimeMapping(downloadedFileName);
                 var documentStream = DataManager.DownloadDocument(identifierString);
                 Response.BufferOutput = false;
                 return File(documentStream, mimeType, downloadedFileName);
@@ -504,7 +504,7 @@ namespace MobileCRMWebEdition.Controllers
             }
             if (model.Record != null)
             {
-                foreach (var field in model.Record.Properties.Where(f => f.IsTitle == false))
+                foreach (var field in model.Record.Properties.Where(f => !f.IsTitle))
                 {
                     field.EditMode = false;
                 }
@@ -588,11 +588,11 @@ namespace MobileCRMWebEdition.Controllers
             {
                 //one of pbd fields is changed - check if editing is blocked
                 object recordId = model.Record.GetId();
-                DataPage dp = DataManager.GetRecord(model.Record.TableName, recordId);
-                DynamicDataItem dDataItem = dp.CurrentPageItems.FirstOrDefault() as DynamicDataItem;
-                if(dDataItem != null)
+                DataPage dataPage = DataManager.GetRecord(model.Record.TableName, recordId);
+                DynamicDataItem dataItem = dataPage.CurrentPageItems.FirstOrDefault() as DynamicDataItem;
+                if(dataItem != null)
                 {
-                    pbdEditingBlocked = dDataItem.PersonalDataEditingBlocked;
+                    pbdEditingBlocked = dataItem.PersonalDataEditingBlocked;
                 }
             }
             return Json(pbdEditingBlocked);
@@ -640,13 +640,13 @@ namespace MobileCRMWebEdition.Controllers
                 return Json(new { success = false, blacklisted = false });
             }
             model.Record.RecordId = model.Record.GetId();
-            MailBlacklistInfo mailBlacklisteInfo = await DataManager.ValidateMailAgainstBlacklist(model.Record, eMail);
+            MailBlacklistInfo mailBlacklistInfo = await DataManager.ValidateMailAgainstBlacklist(model.Record, eMail);
             
             return Json(new
             {
                 success = false,
-                blacklisted = mailBlacklisteInfo.IsBlackListed,
-                notes = mailBlacklisteInfo.Notes
+                blacklisted = mailBlacklistInfo.IsBlackListed,
+                notes = mailBlacklistInfo.Notes
             });
         }
         [HttpPost]

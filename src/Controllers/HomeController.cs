@@ -133,14 +133,14 @@ namespace MobileCRMWebEdition.Controllers
 
       if (Request.Url != null)
       {
-        MenuItem menuItem2 = new MenuItem
+        MenuItem menuItemKeywordSearch = new MenuItem
         {
           Text = Resources.MenuItem_KeywordSearch,
           NavigateUrl = Url.Action("Index", "Keyword"),
           ItemImageUrl = "~/Content/images/pin2_16.png"
         };
 
-        menuItemSearch.ChildItems.Add(menuItem2);
+        menuItemSearch.ChildItems.Add(menuItemKeywordSearch);
         model.Add(menuItemSearch);
       }
 
@@ -199,18 +199,18 @@ namespace MobileCRMWebEdition.Controllers
     private bool SetActiveMenuItem(MenuItem item)
     {         
       var entryPointIdInQS = Request.QueryString["menu"] ?? Request.QueryString["ep"];
-      var currentrouteData = Request.RequestContext.RouteData;
+      var currentRouteData = Request.RequestContext.RouteData;
       var urlInQS = Request.QueryString["url"];
       var modeInQS = Request.QueryString["mode"];
 
-      var currentControllerName = currentrouteData.GetRequiredString("controller");
+      var currentControllerName = currentRouteData.GetRequiredString("controller");
 
       string entryPointIdFromItem = null;
       string urlFromItem = null;
       if (!string.IsNullOrEmpty(item.NavigateUrl))
       {
-        var entryPointIndex = item.NavigateUrl.IndexOf('?');
-        var qs = entryPointIndex >= 0 ? item.NavigateUrl.Substring(entryPointIndex) : "";
+        var queryStartIndex = item.NavigateUrl.IndexOf('?');
+        var qs = queryStartIndex >= 0 ? item.NavigateUrl.Substring(queryStartIndex) : "";
 
         //entryPointId in url object
         entryPointIdFromItem = System.Web.HttpUtility.ParseQueryString(qs).Get("ep");

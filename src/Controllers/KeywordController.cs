@@ -121,7 +121,7 @@ namespace MobileCRMWebEdition.Controllers
         // A set counts as selected only when every child is ticked. A set with no children becomes
         // selected because All is true on empty. The children are the set's rows of the list.
         set.ChildKeywords = listToUpdate.Where(x => x.ParentViewId == set.ViewId).ToArray();
-        set.IsSelected = set.ChildKeywords.All(x => x.IsSelected) ? true : false;
+        set.IsSelected = set.ChildKeywords.All(x => x.IsSelected);
       }
       return listToUpdate;
     }
@@ -255,8 +255,8 @@ namespace MobileCRMWebEdition.Controllers
 
       // Only the property named in prop is changed. An unknown prop or unparsable val leaves the
       // model as posted.
-      if (prop == "ShowTree" && Boolean.TryParse(val, out var isExpanded))
-        m.ShowTree = isExpanded;
+      if (prop == "ShowTree" && Boolean.TryParse(val, out var showTree))
+        m.ShowTree = showTree;
       if (prop == "ShowRecordScopeAllKeywords" && Boolean.TryParse(val, out
         var recordScope))
         m.ShowRecordScopeAllKeywords = recordScope;
@@ -357,7 +357,7 @@ namespace MobileCRMWebEdition.Controllers
       var selectedKeywords = GetSelectedKeywords(form);
 
       // get all keywords currently assigned to the current address
-      var allKeywords = KeywordManager.GetAddressKeywords(model.AddressId);
+      var assignedKeywords = KeywordManager.GetAddressKeywords(model.AddressId);
 
       var listToAdd = new List<int>();
       var listToRemove = new List<int>();
@@ -366,9 +366,9 @@ namespace MobileCRMWebEdition.Controllers
       foreach (var keyword in availableKeywords.Where(x => x.KeywordItemViewType == KeywordItemViewType.Keyword))
       {
         // For example, selected {1,2} and assigned {2,3} give add {1} and remove {3}.
-        if (selectedKeywords.Contains(keyword.ID) && !allKeywords.Contains(keyword.ID))
+        if (selectedKeywords.Contains(keyword.ID) && !assignedKeywords.Contains(keyword.ID))
           listToAdd.Add(keyword.ID);
-        else if (!selectedKeywords.Contains(keyword.ID) && allKeywords.Contains(keyword.ID))
+        else if (!selectedKeywords.Contains(keyword.ID) && assignedKeywords.Contains(keyword.ID))
           listToRemove.Add(keyword.ID);
       }
 

@@ -68,7 +68,6 @@ namespace MobileCRMWebEdition.Controllers
                                                                     case CobraFieldType.AlarmTime:
                                                                     case CobraFieldType.ProxyTime:
                                                                         {
-                                                                            s.SearchValue = null;
                                                                             // Date-like fields default to ignoring year and
                                                                             // time. Values stored in TempData by the last POST
                                                                             // override these only when they parse as booleans.
@@ -98,9 +97,9 @@ namespace MobileCRMWebEdition.Controllers
                                                                             // Lookup fields offer quick search only when the
                                                                             // linked table's configuration defines quick-search
                                                                             // fields.
-                                                                            var config2 = AccountManager.CurrentProfile().ListConfigurations.FirstOrDefault(t => t.TableName == s.TableName);
+                                                                            var lookupConfig = AccountManager.CurrentProfile().ListConfigurations.FirstOrDefault(t => t.TableName == s.TableName);
 
-                                                                            if (config2 != null && config2.QuickSearchFields.Any())
+                                                                            if (lookupConfig != null && lookupConfig.QuickSearchFields.Any())
                                                                             {
                                                                                 s.HasQuickSearch = true;
                                                                             }
@@ -229,12 +228,12 @@ namespace MobileCRMWebEdition.Controllers
 
 
             // FilterabhaenigeListenWerte
-            var dynamicDataProperty = new List<DynamicDataProperty>();
+            var properties = new List<DynamicDataProperty>();
             // Every field's current value is sent so that selection lists which depend on other
             // fields are filtered by them.
             foreach (var searchField in model.SearchFields)
             {
-                dynamicDataProperty.Add(new DynamicDataProperty()
+                properties.Add(new DynamicDataProperty()
                 {
                     Category = searchField.Category,
                     SelectionList = searchField.SelectionList,
@@ -242,7 +241,7 @@ namespace MobileCRMWebEdition.Controllers
                     PropertyValue = searchField.SearchValue
                 });
             }
-            dynamicDataItem.Properties = dynamicDataProperty.ToArray();
+            dynamicDataItem.Properties = properties.ToArray();
             var result = manager.GetUserListEntries(field.SelectionList, field.Name, dynamicDataItem);
 
             // An empty list is an error only for categorized fields. Otherwise a single space is
