@@ -24,7 +24,7 @@ namespace MobileCRMWebEdition {
                     var imageSettings = settings as ImageZoomSettings;
                     imageSettings.LargeImageUrl = "/Form/DownloadImageFull?tableName=" + imageinfo.TableName + "&recordId=" + imageinfo.RecordId + "&ticks=" + DateTime.Now.Ticks;
                     imageSettings.ImageUrl = "/Form/DownloadImagePreview?tableName=" + imageinfo.TableName + "&recordId=" + imageinfo.RecordId + "&ticks=" + DateTime.Now.Ticks;
-                    imageSettings.LargeImageLoadMode = LargeImageLoadMode.EmbeddedData;
+                    imageSettings.LargeImageLoadMode = LargeImageLoadMode.Direct;
                     imageSettings.EnableZoomMode = false;
                     settings.Width = Unit.Pixel(128);
                     settings.Height = Unit.Pixel(128);

@@ -306,7 +306,7 @@ namespace CrmServer
                 var text = (string)value;
                 if (text.Equals("true", StringComparison.OrdinalIgnoreCase) || text.Equals("false", StringComparison.OrdinalIgnoreCase))
                 {
-                    number = text.Length == 4 ? 1 : 0;
+                    number = text.Equals("true", StringComparison.OrdinalIgnoreCase) ? 1 : 0;
                     return true;
                 }
                 return decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out number);

@@ -32,20 +32,19 @@ namespace CrmServer
 
         private void LoadKeywords(XElement root)
         {
-            var data = this;
             var section = root.Element("KeywordData");
-            data.KeywordContainers.AddRange(section.Elements("KeywordContainer").Select(e => (KeywordContainer)Build(e)));
-            foreach (var container in data.KeywordContainers)
+            KeywordContainers.AddRange(section.Elements("KeywordContainer").Select(e => (KeywordContainer)Build(e)));
+            foreach (var container in KeywordContainers)
             {
-                data.IndexKeywords(container.Keywords, 0);
+                IndexKeywords(container.Keywords, 0);
             }
             foreach (var assignment in section.Elements("KeywordAssignment"))
             {
-                data.KeywordAssignments[(int)assignment.Attribute("Address")] = new HashSet<int>(((string)assignment.Attribute("Keywords")).Split(',').Select(int.Parse));
+                KeywordAssignments[(int)assignment.Attribute("Address")] = new HashSet<int>(((string)assignment.Attribute("Keywords")).Split(',').Select(int.Parse));
             }
             foreach (var link in section.Elements("AddressLink"))
             {
-                data.AddressLinks.Add(new AddressLink { Source = (int)link.Attribute("Source"), Destination = (int)link.Attribute("Destination"), Caption = (string)link.Attribute("Caption") });
+                AddressLinks.Add(new AddressLink { Source = (int)link.Attribute("Source"), Destination = (int)link.Attribute("Destination"), Caption = (string)link.Attribute("Caption") });
             }
         }
 

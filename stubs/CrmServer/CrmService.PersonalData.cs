@@ -15,16 +15,16 @@ namespace CrmServer
         public bool SetPersonalDataRecordInfo(CobraItemBase dataItem, PersonalDataRecordInfo personalDataRecordInfo, AuthenticationData authenticationData)
         {
             var stored = data.PersonalDataRecord(dataItem.TableName, dataItem.RecordId);
-            return Take(stored.MailBlocked, personalDataRecordInfo.MailBlocked)
-                & Take(stored.CallBlocked, personalDataRecordInfo.CallBlocked)
-                & Take(stored.LetterBlocked, personalDataRecordInfo.LetterBlocked)
-                & Take(stored.PersonalDataEditingBlocked, personalDataRecordInfo.PersonalDataEditingBlocked);
+            return StoreFlag(stored.MailBlocked, personalDataRecordInfo.MailBlocked)
+                & StoreFlag(stored.CallBlocked, personalDataRecordInfo.CallBlocked)
+                & StoreFlag(stored.LetterBlocked, personalDataRecordInfo.LetterBlocked)
+                & StoreFlag(stored.PersonalDataEditingBlocked, personalDataRecordInfo.PersonalDataEditingBlocked);
         }
 
         /// <summary>
         /// Stores a flag's new value; a flag without the update right must keep its value.
         /// </summary>
-        private static bool Take(DynamicDataProperty stored, DynamicDataProperty sent)
+        private static bool StoreFlag(DynamicDataProperty stored, DynamicDataProperty sent)
         {
             var value = Convert.ToBoolean(sent.PropertyValue);
             if (!stored.FieldRight.HasFlag(CobraFieldPermission.Update))

@@ -61,7 +61,7 @@ namespace CrmServer
 
         public CobraItemBase Find(object id)
         {
-            var recordId = System.Convert.ToInt32(id, CultureInfo.InvariantCulture);
+            var recordId = Convert.ToInt32(id, CultureInfo.InvariantCulture);
             return Records.FirstOrDefault(r => (int)r.RecordId == recordId);
         }
 
@@ -104,7 +104,7 @@ namespace CrmServer
                 var date = (DateTime)value;
                 return date.ToString(date.TimeOfDay == TimeSpan.Zero ? "dd.MM.yyyy" : "dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture);
             }
-            return System.Convert.ToString(value, CultureInfo.InvariantCulture) ?? "";
+            return Convert.ToString(value, CultureInfo.InvariantCulture) ?? "";
         }
 
         /// <summary>
@@ -127,11 +127,11 @@ namespace CrmServer
             }
             if (type == typeof(string))
             {
-                return System.Convert.ToString(value, CultureInfo.InvariantCulture);
+                return Convert.ToString(value, CultureInfo.InvariantCulture);
             }
             if (text == null)
             {
-                return System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+                return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
             }
             if (type == typeof(bool))
             {
@@ -144,11 +144,11 @@ namespace CrmServer
             }
             try
             {
-                return System.Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+                return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
             }
             catch (FormatException)
             {
-                return System.Convert.ChangeType(text, type, CultureInfo.GetCultureInfo("de-DE"));
+                return Convert.ChangeType(text, type, CultureInfo.GetCultureInfo("de-DE"));
             }
         }
 

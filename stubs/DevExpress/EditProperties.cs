@@ -54,9 +54,9 @@ namespace DevExpress.Web
     /// <summary>How the large image of an image zoom is delivered.</summary>
     public enum LargeImageLoadMode
     {
+        Direct,
         OnPageLoad,
         OnFirstShow,
-        EmbeddedData,
     }
 
     /// <summary>Names of client-side (JavaScript) handlers; null or empty means none.</summary>

@@ -70,8 +70,7 @@ namespace DevExpress.Web.Mvc
             switch (type != null ? type.AttemptedValue : null)
             {
                 case "DateTime":
-                    var date = DateTime.ParseExact(value, new[] { "yyyy-MM-dd", "yyyy-MM-ddTHH:mm", "yyyy-MM-ddTHH:mm:ss", "HH:mm", "HH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.NoCurrentDateDefault);
-                    return date;
+                    return DateTime.ParseExact(value, new[] { "yyyy-MM-dd", "yyyy-MM-ddTHH:mm", "yyyy-MM-ddTHH:mm:ss", "HH:mm", "HH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.NoCurrentDateDefault);
                 case "Decimal":
                     return decimal.Parse(value, CultureInfo.InvariantCulture);
                 case "Boolean":
