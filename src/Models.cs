@@ -50,29 +50,29 @@ namespace MobileCRMWebEdition
             }
         }
 
-        private void AddGroup(string g, Dictionary<string, KeywordItem> groups)
+        private void AddGroup(string firstLetter, Dictionary<string, KeywordItem> groups)
         {
             var keyWordItem = new KeywordItem
             {
                 KeywordItemViewType = KeywordItemViewType.GroupLetter,
-                Caption = g,
-                ViewId = 600000 + g[0],
+                Caption = firstLetter,
+                ViewId = 600000 + firstLetter[0],
                 ChildKeywords = new KeywordItem[0]
             };
 
             // Groups are appended to this list in the order their first keyword appears, not in
             // alphabetical order.
             Add(keyWordItem);
-            groups[g] = keyWordItem;
+            groups[firstLetter] = keyWordItem;
         }
     }
 
+    /// <summary>
+    /// This class manages the retrieval of selection lists (auto-word-fill and dropdown lists).
+    /// The selection lists are retrieved from server side.
+    /// </summary>
     public class SelectionListManager
     {
-        /// <summary>
-        /// This class manages the retrieval of selection lists (auto-word-fill and dropdown lists).
-        /// The selection lists are retrieved from server side.
-        /// </summary>
         private bool _selectionListsLoaded = false;
         private readonly Dictionary<string, SelectionList> _selectionListCache = new Dictionary<string, SelectionList>();
         private readonly Dictionary<string, string> _nameMappings = new Dictionary<string, string>();
@@ -164,8 +164,7 @@ namespace MobileCRMWebEdition
 
                 if (selectionPickerProperty == null) //If the property was not found return an empty list
                 {
-                    retVal = new List<string>();
-                    return retVal;
+                    return new List<string>();
                 }
 
                 // Category holds a one-character prefix followed by the name of the property whose
@@ -190,7 +189,7 @@ namespace MobileCRMWebEdition
             // A list name holding exactly one "USERLIST" followed by digits is resolved to that
             // user list, whatever text surrounds it.
             MatchCollection matches = Regex.Matches(listName, "USERLIST[0-9]+", RegexOptions.IgnoreCase);
-            if (matches.Count == 1 && int.TryParse(matches[0].Value.Replace("USERLIST", string.Empty), out int dummy))
+            if (matches.Count == 1 && int.TryParse(matches[0].Value.Replace("USERLIST", string.Empty), out _))
             {
                 retVal = GetSelectionListItems(matches[0].Value.ToUpper());
 

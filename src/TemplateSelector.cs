@@ -19,11 +19,11 @@ namespace MobileCRMWebEdition {
             settings.Style.Add("min-width", EDITOR_MINWIDTH);
 
             if (settings is ImageZoomSettings) {
-                cobraMobileServiceReference.ImageInfo imageinfo = model.PropertyValue as cobraMobileServiceReference.ImageInfo;
-                if (imageinfo != null) {
+                cobraMobileServiceReference.ImageInfo imageInfo = model.PropertyValue as cobraMobileServiceReference.ImageInfo;
+                if (imageInfo != null) {
                     var imageSettings = settings as ImageZoomSettings;
-                    imageSettings.LargeImageUrl = "/Form/DownloadImageFull?tableName=" + imageinfo.TableName + "&recordId=" + imageinfo.RecordId + "&ticks=" + DateTime.Now.Ticks;
-                    imageSettings.ImageUrl = "/Form/DownloadImagePreview?tableName=" + imageinfo.TableName + "&recordId=" + imageinfo.RecordId + "&ticks=" + DateTime.Now.Ticks;
+                    imageSettings.LargeImageUrl = "/Form/DownloadImageFull?tableName=" + imageInfo.TableName + "&recordId=" + imageInfo.RecordId + "&ticks=" + DateTime.Now.Ticks;
+                    imageSettings.ImageUrl = "/Form/DownloadImagePreview?tableName=" + imageInfo.TableName + "&recordId=" + imageInfo.RecordId + "&ticks=" + DateTime.Now.Ticks;
                     imageSettings.LargeImageLoadMode = LargeImageLoadMode.Direct;
                     imageSettings.EnableZoomMode = false;
                     settings.Width = Unit.Pixel(128);
@@ -404,7 +404,7 @@ namespace MobileCRMWebEdition {
                     viewContext.Writer.Write(string.Format("<div class='ListItem{0}'>", DataBinder.Eval(c.DataItem, "CssStyle")) +
                         System.Web.HttpUtility.HtmlEncode(DataBinder.Eval(c.DataItem, "Caption")) +
                         "<div class='SubAddressCaption'>" +
-                        string.Format("<img src='{0}' />", "/Content/images/user_24.png") + System.Web.HttpUtility.HtmlEncode(DataBinder.Eval(c.DataItem, "SubAddressCaption")) +
+                        "<img src='/Content/images/user_24.png' />" + System.Web.HttpUtility.HtmlEncode(DataBinder.Eval(c.DataItem, "SubAddressCaption")) +
                             "</div>" +
                         "</div>");
                 } else {
@@ -428,12 +428,11 @@ namespace MobileCRMWebEdition {
                 col.ColumnType = MVCxGridViewColumnType.CheckBox;
                 col.Width = Unit.Pixel(30);
             }
-            foreach (cobraMobileServiceReference.ColumnInfo columnInfo in tableColumns) {
-                cobraMobileServiceReference.ColumnInfo column = columnInfo;
+            foreach (cobraMobileServiceReference.ColumnInfo column in tableColumns) {
                 MVCxGridViewColumn col = settings.Columns.Add(column.ColumnName);
                 col.Caption = column.Caption;
                 col.Width = column.GetColumnWidth();
-                col.PropertiesEdit.DisplayFormatString = SwitchFormatMask(columnInfo.FieldType, columnInfo.FormatMask);
+                col.PropertiesEdit.DisplayFormatString = SwitchFormatMask(column.FieldType, column.FormatMask);
 
                 // determine style for the first company column, if required
                 if (!boolIsStyleAdded && column.LogicalName.StartsWith("COMPANY")) {
@@ -451,7 +450,7 @@ namespace MobileCRMWebEdition {
                         }
                     });
                 }
-                if (column != null && !column.LogicalName.StartsWith("COMPANY")) {
+                if (!column.LogicalName.StartsWith("COMPANY")) {
                     // For all columns that are not COMPANY, add new style
                     col.SetDataItemTemplateContent(cells => {
                         viewContext.Writer.Write(String.Format("<div class='{0}'>", DataBinder.Eval(cells.DataItem, "CssStyleRecordInactive")) + "<div class='ellipsis'>" + cells.Text + "</div>" + " </div>");

@@ -41,13 +41,13 @@ namespace MobileCRMWebEdition.App_Code.Manager
                         address.SubAddressCaption = address.SubAddressCaption;
                         address.IsStyleInactive = address.Inactive;
                     }
-                    var cItem = item as ContactItem;
-                    if (cItem != null)
+                    var contact = item as ContactItem;
+                    if (contact != null)
                     {
                         // Contacts are marked here so the views can tell them apart from
                         // addresses; ART carries the contact type.
-                        cItem.IsContact = true;
-                        cItem.ContactType = cItem.ART;
+                        contact.IsContact = true;
+                        contact.ContactType = contact.ART;
                     }
 
                 }
@@ -190,7 +190,7 @@ namespace MobileCRMWebEdition.App_Code.Manager
         }
 
         /// <summary>
-        /// Validiert eine Mailaddresse gegeneden Blacklist
+        /// Validiert eine Mailadresse gegen die Blacklist
         /// </summary>
         /// <param name="dataItem">Dateneinheit</param>
         /// <param name="mailAddress">Mailaddresse</param>
@@ -390,17 +390,17 @@ namespace MobileCRMWebEdition.App_Code.Manager
         public static FilterCriteriaItemBase GetFilterFromUrl()
         {
             // A list URL passed as COBRA_LIST_URL takes precedence over the current request URL.
-            string q = HttpContext.Current.Request.Params["COBRA_LIST_URL"];
-            if (string.IsNullOrEmpty(q))
-                q = HttpContext.Current.Request.RawUrl;
+            string url = HttpContext.Current.Request.Params["COBRA_LIST_URL"];
+            if (string.IsNullOrEmpty(url))
+                url = HttpContext.Current.Request.RawUrl;
 
             // Only the text between the first and second '?' is parsed. With no '?', the whole
             // string is parsed as a query string.
-            if (q.Split(new[] { '?' }).Length >= 2)
+            if (url.Split(new[] { '?' }).Length >= 2)
             {
-                q = q.Split(new[] { '?' })[1];
+                url = url.Split(new[] { '?' })[1];
             }
-            var queryString = System.Web.HttpUtility.ParseQueryString(q);
+            var queryString = System.Web.HttpUtility.ParseQueryString(url);
             var filter = new FilterCriteriaItem();
 
 
@@ -446,8 +446,8 @@ namespace MobileCRMWebEdition.App_Code.Manager
                     filter.FilterOptions = FilterOptions.LoadFkData;
                     // Mode 2 needs a parent (pt/pid). Without one, DataItem is null and this line
                     // throws NullReferenceException.
-                    var tablev = AccountManager.CurrentProfile().Views.FirstOrDefault(v => v.TableName == filter.DataItem.TableName);
-                    if (tablev != null)
+                    var parentTableView = AccountManager.CurrentProfile().Views.FirstOrDefault(v => v.TableName == filter.DataItem.TableName);
+                    if (parentTableView != null)
                     {
                         if (!string.IsNullOrEmpty(queryString["rt"]))
                         {
@@ -455,11 +455,11 @@ namespace MobileCRMWebEdition.App_Code.Manager
                             var route = queryString["rt"];
                             // The jump target is looked up on the parent table's view and matched
                             // by the target table, and by route when rt is given.
-                            filter.FkJumpTarget = tablev.JumpTargets.FirstOrDefault(j => j.TableName == filter.TableName && j.Route == route);
+                            filter.FkJumpTarget = parentTableView.JumpTargets.FirstOrDefault(j => j.TableName == filter.TableName && j.Route == route);
                         }
                         else
                         {
-                            filter.FkJumpTarget = tablev.JumpTargets.FirstOrDefault(j => j.TableName == filter.TableName);
+                            filter.FkJumpTarget = parentTableView.JumpTargets.FirstOrDefault(j => j.TableName == filter.TableName);
                         }
                     }
                 }
@@ -486,7 +486,7 @@ namespace MobileCRMWebEdition.App_Code.Manager
                     if (!string.IsNullOrEmpty(queryString["keywords"]))
                     {
                         var keywordIds = System.Web.Helpers.Json.Decode<List<int>>(queryString["keywords"]);
-                        var filter2 = new KeywordFilterCriteriaItem();
+                        var keywordFilter = new KeywordFilterCriteriaItem();
                         var searchKeywords = new List<KeywordItem>();
                         keywordIds.ForEach(id =>
                         {
@@ -497,12 +497,12 @@ namespace MobileCRMWebEdition.App_Code.Manager
                                 KeywordID = id
                             });
                         });
-                        filter2.SearchKeywords = searchKeywords.ToArray();
-                        filter2.TableName = "ADDRESSES";
-                        filter2.OperatorType = (queryString["mode"] == "5" || queryString["mode"] == "7") ? FilterOperatorType.Or : FilterOperatorType.And;
-                        filter2.KeywordsSearchMode = (queryString["mode"] == "6" || queryString["mode"] == "8") ? KeywordsSearchMode.SearchInDuplicates : KeywordsSearchMode.Default;
-                        filter2.DisplayMode = DisplayMode.Table;
-                        return filter2;
+                        keywordFilter.SearchKeywords = searchKeywords.ToArray();
+                        keywordFilter.TableName = "ADDRESSES";
+                        keywordFilter.OperatorType = (mode == "5" || mode == "7") ? FilterOperatorType.Or : FilterOperatorType.And;
+                        keywordFilter.KeywordsSearchMode = (mode == "6" || mode == "8") ? KeywordsSearchMode.SearchInDuplicates : KeywordsSearchMode.Default;
+                        keywordFilter.DisplayMode = DisplayMode.Table;
+                        return keywordFilter;
                     }
                 }
             }
@@ -512,8 +512,7 @@ namespace MobileCRMWebEdition.App_Code.Manager
 
         internal static string GetMapSearchTemplate()
         {
-            var template = HttpContext.Current.Session["SERVER_MAPSEARCHTEMPLATE"] as string;
-            return template;
+            return HttpContext.Current.Session["SERVER_MAPSEARCHTEMPLATE"] as string;
         }
 
         internal static Stream DownloadDocument(string documentIdentifier)
@@ -552,16 +551,8 @@ namespace MobileCRMWebEdition.App_Code.Manager
         {
             using (var client = ServerEndpointManager.GetCobraClient(true))
             {
-                try
-                {                   
-                    client.UploadImage(AccountManager.AuthenticationData(), imageInfo, stream);
-                     return;
-                }
-                catch (Exception ex)
-                {                   
-                    // Passed on, so that the caller's request fails instead of seeming to succeed.
-                    throw;
-                }
+                // Errors are passed on, so that the caller's request fails instead of seeming to succeed.
+                client.UploadImage(AccountManager.AuthenticationData(), imageInfo, stream);
 			}
         }
     }

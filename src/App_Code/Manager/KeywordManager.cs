@@ -19,11 +19,11 @@ namespace MobileCRMWebEdition.App_Code.Manager
         public static List<int> GetAddressKeywords(int addressId)
         {
             KeywordFilterCriteriaItem filterCriteria = new KeywordFilterCriteriaItem() { DataItem = new DynamicDataItem { TableName = "ADDRESSES", ID = addressId }, TableName = "KEYWORDS" };
-            DataPage assigmentContainer = DataManager.GetData(filterCriteria);
+            DataPage assignmentPage = DataManager.GetData(filterCriteria);
 
             List<int> assignedAddressKeywordIDs = new List<int>();
 
-            foreach (CobraItemBase ci in assigmentContainer.CurrentPageItems)
+            foreach (CobraItemBase ci in assignmentPage.CurrentPageItems)
             {
                 // Keywords with Indirect assignment are left out, so only directly assigned
                 // keywords count as the address's keywords and later drive IsSelected.
@@ -129,8 +129,8 @@ namespace MobileCRMWebEdition.App_Code.Manager
                 using (var client = ServerEndpointManager.GetCobraClient(false))
                 {
                     var filterCriteria = new KeywordFilterCriteriaItem() { TableName = "KEYWORDS", DataItem = new DynamicDataItem { TableName = "ADDRESSES", ID = addressId } };
-                    DataPage CurrentPage = client.GetData(filterCriteria, AccountManager.AuthenticationData());
-                    var groupKeywordDependingOnFirstLetter = new KeywordsByFirstLetter(CurrentPage?.CurrentPageItems.Cast<KeywordItem>().ToList(), CurrentPage.Permission);
+                    DataPage currentPage = client.GetData(filterCriteria, AccountManager.AuthenticationData());
+                    var groupKeywordDependingOnFirstLetter = new KeywordsByFirstLetter(currentPage.CurrentPageItems.Cast<KeywordItem>().ToList(), currentPage.Permission);
                     foreach (var item in groupKeywordDependingOnFirstLetter)
                     {
                         keywords.Add(new KeywordItem
@@ -179,8 +179,8 @@ namespace MobileCRMWebEdition.App_Code.Manager
                 using (var client = ServerEndpointManager.GetCobraClient(false))
                 {
                     var filterCriteria = new KeywordFilterCriteriaItem() { TableName = "KEYWORDS" };
-                    DataPage CurrentPage = client.GetData(filterCriteria, AccountManager.AuthenticationData());
-                    var groupKeywordDependingOnFirstLetter = new KeywordsByFirstLetter(CurrentPage?.CurrentPageItems.Cast<KeywordItem>().ToList(), CurrentPage.Permission);
+                    DataPage currentPage = client.GetData(filterCriteria, AccountManager.AuthenticationData());
+                    var groupKeywordDependingOnFirstLetter = new KeywordsByFirstLetter(currentPage.CurrentPageItems.Cast<KeywordItem>().ToList(), currentPage.Permission);
                     // The full list is loaded without an address filter, and the address's direct
                     // keywords are used only to set the selection flags.
                     List<int> addressKeywords = GetAddressKeywords(addressId);
@@ -228,8 +228,8 @@ namespace MobileCRMWebEdition.App_Code.Manager
                 using (var client = ServerEndpointManager.GetCobraClient(false))
                 {
                     var filterCriteria = new KeywordFilterCriteriaItem() { TableName = "KEYWORDS" };
-                    DataPage CurrentPage = client.GetData(filterCriteria, AccountManager.AuthenticationData());
-                    var groupKeywordDependingOnFirstLetter = new KeywordsByFirstLetter(CurrentPage?.CurrentPageItems.Cast<KeywordItem>().ToList(), CurrentPage.Permission);
+                    DataPage currentPage = client.GetData(filterCriteria, AccountManager.AuthenticationData());
+                    var groupKeywordDependingOnFirstLetter = new KeywordsByFirstLetter(currentPage.CurrentPageItems.Cast<KeywordItem>().ToList(), currentPage.Permission);
                     foreach (var item in groupKeywordDependingOnFirstLetter)
                     {
                         keywords.Add(new KeywordItem
@@ -340,11 +340,11 @@ namespace MobileCRMWebEdition.App_Code.Manager
             }
             foreach (var item in keywordSets)
             {
-                var ksContainerId = currentViewId++;
-                var kItem = new KeywordItem
+                var setViewId = currentViewId++;
+                var setItem = new KeywordItem
                 {
                     KeywordItemViewType = KeywordItemViewType.Set, DatabaseId = item.ID, DisplayName = item.Name,
-                    ViewId = ksContainerId, ParentViewId = parentViewId
+                    ViewId = setViewId, ParentViewId = parentViewId
                 };
                 foreach (var keyword in item.Keywords)
                 {
@@ -356,8 +356,8 @@ namespace MobileCRMWebEdition.App_Code.Manager
                     // A keyword can appear in several sets, so its view id is offset by the hash
                     // of the set's display name. For example, keyword ID 42 gets 42 plus that
                     // hash, while the tree of plain keywords uses 42 itself.
-                    keyword.ViewId = keyword.ID + kItem.DisplayName.GetHashCode();
-                    keyword.ParentViewId = ksContainerId;
+                    keyword.ViewId = keyword.ID + setItem.DisplayName.GetHashCode();
+                    keyword.ParentViewId = setViewId;
                     keyword.IsSelected = selectedKeywords?.Contains(keyword.ID) ?? false;
                     list.Add(keyword);
                 }
@@ -365,18 +365,11 @@ namespace MobileCRMWebEdition.App_Code.Manager
                 // All() returns true on an empty sequence, so a set with no keywords is marked
                 // selected. Otherwise the set is selected only when every keyword in it is
                 // directly assigned to the address.
-                if (item.Keywords.All(x => x.IsSelected))
-                {
-                    kItem.IsSelected = true;
-                }
-                else
-                {
-                    kItem.IsSelected = false;
-                }
+                setItem.IsSelected = item.Keywords.All(x => x.IsSelected);
 
                 // The set node is appended after its keywords, so children come before their
                 // parent in the list. Consumers must resolve parents by ViewId, not by position.
-                list.Add(kItem);
+                list.Add(setItem);
             }
         }
     }

@@ -18,7 +18,7 @@ namespace MobileCRMWebEdition.App_Code.Manager
     public class ServerEndpointManager
     {
         /// <summary>
-        /// Liefert alle definierten Seerver
+        /// Liefert alle definierten Server
         /// </summary>
         /// <returns></returns>
         public static IEnumerable<ServerEndpointDefinition> GetServerEndpoints()
@@ -88,12 +88,12 @@ namespace MobileCRMWebEdition.App_Code.Manager
                 MaxReceivedMessageSize = int.MaxValue
             };
 
-            var endpointAdress = new EndpointAddress(GetEndpointAddress(endpointDefinition.Server, endpointDefinition.Port, streamed));
+            var endpointAddress = new EndpointAddress(GetEndpointAddress(endpointDefinition.Server, endpointDefinition.Port, streamed));
             if (streamed)
             {
                 binding.TransferMode = System.ServiceModel.TransferMode.Streamed;
             }
-            return new CobraMobileCRMServiceClient(binding, endpointAdress);
+            return new CobraMobileCRMServiceClient(binding, endpointAddress);
         }
 
         private static string GetEndpointAddress(string serverName, int port, bool streamed)

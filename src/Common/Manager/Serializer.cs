@@ -7,7 +7,7 @@ namespace MobileCRMWebEdition.Common.Manager
     /// <summary>
     /// Serializable wrapper object.
     /// </summary>
-    /// <typeparam name="T">Type al object to serialize</typeparam>
+    /// <typeparam name="T">Type of the object to serialize</typeparam>
     [Serializable]
     public class Serializer<T> {
         #region Properties
@@ -34,10 +34,8 @@ namespace MobileCRMWebEdition.Common.Manager
         /// </summary>
         public static string SaveToString(object item) {
             try {
-                XmlSerializer xmlSerializer = CachedSerializer;
-
                 using (StringWriter writer = new StringWriter()) {
-                    xmlSerializer.Serialize(writer, item);
+                    CachedSerializer.Serialize(writer, item);
                     return writer.ToString();
                 }
             } catch (Exception) {
@@ -58,10 +56,8 @@ namespace MobileCRMWebEdition.Common.Manager
         /// </summary>
         public static void Save(string fileName, object item) {
             try {
-                XmlSerializer xmlSerializer = CachedSerializer;
-
                 using (TextWriter writer = new StreamWriter(fileName)) {
-                    xmlSerializer.Serialize(writer, item);
+                    CachedSerializer.Serialize(writer, item);
                     writer.Flush();
                 }
             } catch (Exception) {
@@ -80,10 +76,8 @@ namespace MobileCRMWebEdition.Common.Manager
         public static T LoadFromString(string xmlString) {
             try {
                 if (!string.IsNullOrEmpty(xmlString)) {
-                    XmlSerializer xmlSerializer = CachedSerializer;
-
                     using (StringReader reader = new StringReader(xmlString)) {
-                        return (T)xmlSerializer.Deserialize(reader);
+                        return (T)CachedSerializer.Deserialize(reader);
                     }
                 }
             } catch (Exception) {
@@ -97,10 +91,8 @@ namespace MobileCRMWebEdition.Common.Manager
         public static T Load(string fileName) {
             try {
                 if (File.Exists(fileName)) {
-                    XmlSerializer xmlSerializer = CachedSerializer;
-
                     using (StreamReader reader = new StreamReader(fileName)) {
-                        T result = (T)xmlSerializer.Deserialize(reader);
+                        T result = (T)CachedSerializer.Deserialize(reader);
                         reader.Close();
 
                         // Only when T derives from this wrapper are the load path and the name
