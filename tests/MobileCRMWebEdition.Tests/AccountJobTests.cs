@@ -7,7 +7,7 @@ using Xunit;
 namespace MobileCRMWebEdition.Tests
 {
     /// <summary>
-    /// J1 sign in, J2 language, J3 sign out, over HTTP against the stand-in CRM server.
+    /// Sign in, language and sign out, over HTTP against the stand-in CRM server.
     /// </summary>
     public class AccountJobTests
     {

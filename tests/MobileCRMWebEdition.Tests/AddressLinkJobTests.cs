@@ -3,7 +3,7 @@ using Xunit;
 namespace MobileCRMWebEdition.Tests
 {
     /// <summary>
-    /// J14 address links, over HTTP against the stand-in CRM server.
+    /// Address links, over HTTP against the stand-in CRM server.
     /// </summary>
     public class AddressLinkJobTests
     {

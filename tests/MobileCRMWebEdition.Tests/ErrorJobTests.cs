@@ -11,7 +11,7 @@ using Xunit;
 namespace MobileCRMWebEdition.Tests
 {
     /// <summary>
-    /// J18: failing requests end on Error/Index; a licence fault signs out to the login page.
+    /// Failing requests end on Error/Index; a licence fault signs out to the login page.
     /// </summary>
     public class ErrorJobTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace MobileCRMWebEdition.Tests
 {
     /// <summary>
-    /// J13 documents and images.
+    /// Documents and images.
     /// </summary>
     public class FileJobTests
     {

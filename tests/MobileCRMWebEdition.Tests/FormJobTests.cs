@@ -5,7 +5,7 @@ using Xunit;
 namespace MobileCRMWebEdition.Tests
 {
     /// <summary>
-    /// J8 and J9: a record's detail view with its related data; edit mode, and saving only the
+    /// A record's detail view with its related data; edit mode, and saving only the
     /// changed fields.
     /// </summary>
     public class FormJobTests

@@ -7,7 +7,7 @@ using Xunit;
 namespace MobileCRMWebEdition.Tests
 {
     /// <summary>
-    /// J15 keywords of an address and J16 keyword search, over HTTP against the stand-in CRM server.
+    /// Keywords of an address and keyword search, over HTTP against the stand-in CRM server.
     /// </summary>
     public class KeywordJobTests
     {

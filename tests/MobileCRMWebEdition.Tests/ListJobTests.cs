@@ -6,7 +6,7 @@ using Xunit;
 namespace MobileCRMWebEdition.Tests
 {
     /// <summary>
-    /// J5 address quick search and J6 lists, over HTTP against the stand-in CRM server's addresses.
+    /// Address quick search and lists, over HTTP against the stand-in CRM server's addresses.
     /// </summary>
     public class ListJobTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 namespace MobileCRMWebEdition.Tests
 {
     /// <summary>
-    /// J4 home and menu, J17 websites.
+    /// Home and menu, websites.
     /// </summary>
     public class MenuJobTests
     {

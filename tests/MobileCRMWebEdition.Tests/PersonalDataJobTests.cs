@@ -5,7 +5,7 @@ using Xunit;
 namespace MobileCRMWebEdition.Tests
 {
     /// <summary>
-    /// J12 personal data: blocked flags, editing blocked, source of personal data, blacklist.
+    /// Personal data: blocked flags, editing blocked, source of personal data, blacklist.
     /// </summary>
     public class PersonalDataJobTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace MobileCRMWebEdition.Tests
 {
     /// <summary>
-    /// J10 and J11: a new record under an address, saved or discarded; deleting a record and the
+    /// A new record under an address, saved or discarded; deleting a record and the
     /// list's reload flag; the error answers of Save and Delete.
     /// </summary>
     public class RecordJobTests

@@ -7,7 +7,7 @@ using Xunit;
 namespace MobileCRMWebEdition.Tests
 {
     /// <summary>
-    /// J7: a search entry point's fields; a search lists only the matching records and keeps the
+    /// A search entry point's fields; a search lists only the matching records and keeps the
     /// entered values; drop-down values; the search page needs an entry point.
     /// </summary>
     public class SearchJobTests
